@@ -1,0 +1,54 @@
+using System.Reflection;
+namespace ZENNOZO
+{
+    public class DbOperPro
+    {
+        /// <summary>
+        /// Shared by every instance, so the last constructor to run decides which implementation
+        /// all callers see.
+        /// </summary>
+        public static IDataBasePro sdb;
+        public DbOperPro()
+        {
+            INIFile inip = new INIFile("ZENNOZO.ini");
+            string dodbpz = inip.IniReadValue("DBType", "DBTypePro");
+            if (dodbpz == "")
+            {
+                DBFindNull();
+            }
+            try
+            {
+                // An empty or unknown name makes CreateInstance return null, so sdb becomes null;
+                // a type that doesn't implement the interface throws, is caught, and sdb keeps its
+                // previous value.
+                sdb = (IDataBasePro)Assembly.Load("ZENNOZO").CreateInstance("ZENNOZO." + dodbpz);
+            }
+            catch //找不到报错
+            {
+                DBFindNull();
+            }
+        }
+        public DbOperPro(string filePath)
+        {
+            INIFile inip = new INIFile(filePath + @"\ZENNOZO.ini");
+            string dodbpz = inip.IniReadValue("DBType", "DBTypePro");
+            if (dodbpz == "")
+            {
+                DBFindNull();
+            }
+            try
+            {
+                // Reads ZENNOZO.ini in the given folder and creates the type from the
+                // business-logic assembly.
+                Assembly assemblyObj = Assembly.Load("ZENNOZO.BLL");
+                sdb = (IDataBasePro)Assembly.Load("ZENNOZO.BLL").CreateInstance("ZENNOZO.BLL." + dodbpz);
+            }
+            catch //找不到报错
+            {
+                DBFindNull();
+            }
+        }
+        private void DBFindNull()
+        { }
+    }
+}

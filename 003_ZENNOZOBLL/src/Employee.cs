@@ -1,0 +1,9 @@
+namespace ZENNOZO.BLL
+{
+    public class Employee
+    {
+        public Employee()
+        {
+        }
+    }
+}
