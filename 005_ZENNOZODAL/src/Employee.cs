@@ -437,7 +437,7 @@ namespace ZENNOZO.DAL
                 if (row["IsActive"] != null)
                 {
                     s = row["IsActive"].ToString();
-                    model.IsActive = ZENNOZO.COMMON.Utils.ToInt32(s);
+                    model.IsActive = Utils.ToInt32(s);
                 }
                 if (row["Pwd"] != null)
                 {

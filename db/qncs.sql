@@ -1,0 +1,93 @@
+-- ZENNOZO database schema (MariaDB / MySQL), database qncs.
+-- Load with: mysql qncs < db/qncs.sql
+SET NAMES utf8;
+
+-- ---------------------------------------------------------------- staff and payroll
+CREATE TABLE IF NOT EXISTS `pt_wagesetting` (
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `Year` INT NULL,
+  `Moth` INT NULL,
+  `SartDate` DATETIME NULL,
+  `ISSettlement` INT NULL,
+  `WS_ID` INT NOT NULL AUTO_INCREMENT,
+  `SettlementDate` DATETIME NULL,
+  PRIMARY KEY (`WS_ID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_employee` (
+  `Is_Delete` INT NULL,
+  `Education` VARCHAR(100) NULL,
+  `EmpNo` VARCHAR(50) NOT NULL,
+  `EmpName` VARCHAR(100) NULL,
+  `BirthDay` DATETIME NULL,
+  `Mobile` VARCHAR(100) NULL,
+  `Email` VARCHAR(100) NULL,
+  `QQ` VARCHAR(100) NULL,
+  `AddDate` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `DepartMent` VARCHAR(100) NULL,
+  `RoleCode` VARCHAR(100) NULL,
+  `CardNo` VARCHAR(100) NULL,
+  `Sex` VARCHAR(100) NULL,
+  `IDCard` VARCHAR(100) NULL,
+  `NativePlace` VARCHAR(100) NULL,
+  `Tel` VARCHAR(100) NULL,
+  `Code` VARCHAR(100) NULL,
+  `HomeAddr` VARCHAR(100) NULL,
+  `BaseSalary` DECIMAL(18,2) NULL,
+  `Position` VARCHAR(100) NULL,
+  `IsActive` INT NULL,
+  `Pwd` VARCHAR(100) NULL,
+  `InternetFlag` INT NULL,
+  PRIMARY KEY (`EmpNo`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_emprolecardtakeoff` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `RoleCode` VARCHAR(100) NULL,
+  `ActiveCardTOPercent` INT NULL,
+  `ActiveCardTOFixed` INT NULL,
+  `InjectCardTOFixed` INT NULL,
+  `InjectCardTOPercent` INT NULL,
+  `MakeDT` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `CardID` INT NULL,
+  `CategoryID` INT NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+
+-- ---------------------------------------------------------------- base data
+
+-- ---------------------------------------------------------------- users and rights
+
+-- ---------------------------------------------------------------- members and cards
+
+-- ---------------------------------------------------------------- orders and cashier
+
+CREATE TABLE IF NOT EXISTS `pt_orderserviceitem` (
+  `OrderItemID` INT NOT NULL AUTO_INCREMENT,
+  `OID` INT NULL,
+  `ServiceItemName` VARCHAR(100) NULL,
+  `BarCode` VARCHAR(100) NULL,
+  `SimpleCode` VARCHAR(100) NULL,
+  `Unit` VARCHAR(100) NULL,
+  `Times` INT NULL,
+  `Price` DECIMAL(18,2) NULL,
+  `TotalPrice` DECIMAL(18,2) NULL,
+  `Discount` DECIMAL(18,2) NULL,
+  `DisTotalPrice` DECIMAL(18,2) NULL,
+  `IsBlance` INT NULL,
+  `IsCombination` INT NULL,
+  `RakeOffEmpNo` VARCHAR(100) NULL,
+  `RakeOffEmp` VARCHAR(100) NULL,
+  `MakeDT` DATETIME NULL,
+  `ServiceItemCode` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `ServiceType` VARCHAR(100) NULL,
+  PRIMARY KEY (`OrderItemID`)
+) DEFAULT CHARSET=utf8;
+
+-- ---------------------------------------------------------------- stock
+
+-- ---------------------------------------------------------------- reports
+
