@@ -61,6 +61,29 @@ CREATE TABLE IF NOT EXISTS `pt_emprolecardtakeoff` (
 -- ---------------------------------------------------------------- users and rights
 
 -- ---------------------------------------------------------------- members and cards
+CREATE TABLE IF NOT EXISTS `pt_customer` (
+  `CustomerCode` VARCHAR(50) NOT NULL,
+  `CustomerName` VARCHAR(100) NULL,
+  `PinY` VARCHAR(100) NULL,
+  `Sex` INT NULL,
+  `Birthday` DATETIME NULL,
+  `ChinaCalendar` INT NULL,
+  `IDCard` VARCHAR(100) NULL,
+  `Mobile` VARCHAR(100) NULL,
+  `Tel` VARCHAR(100) NULL,
+  `PostCode` VARCHAR(100) NULL,
+  `Introducer` VARCHAR(100) NULL,
+  `Address` VARCHAR(100) NULL,
+  `Comment` VARCHAR(100) NULL,
+  `Photo` VARCHAR(100) NULL,
+  `Creater` VARCHAR(100) NULL,
+  `Editer` VARCHAR(100) NULL,
+  `CreateDate` DATETIME NULL,
+  `EditDate` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`CustomerCode`)
+) DEFAULT CHARSET=utf8;
+
 
 -- ---------------------------------------------------------------- orders and cashier
 
