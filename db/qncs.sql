@@ -57,6 +57,139 @@ CREATE TABLE IF NOT EXISTS `pt_emprolecardtakeoff` (
 ) DEFAULT CHARSET=utf8;
 
 -- ---------------------------------------------------------------- base data
+CREATE TABLE IF NOT EXISTS `pt_systemprovince` (
+  `proID` INT NOT NULL,
+  `proName` VARCHAR(100) NULL,
+  PRIMARY KEY (`proID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_systemcity` (
+  `cityID` INT NOT NULL,
+  `cityName` VARCHAR(100) NULL,
+  `proID` INT NULL,
+  PRIMARY KEY (`cityID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_systemshop` (
+  `SerialNo` VARCHAR(100) NULL,
+  `City` VARCHAR(100) NULL,
+  `Province` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(50) NOT NULL,
+  `ShopName` VARCHAR(100) NULL,
+  `Addr` VARCHAR(100) NULL,
+  `LinkMan` VARCHAR(100) NULL,
+  `Phone` VARCHAR(100) NULL,
+  `Fax` VARCHAR(100) NULL,
+  `E_Mail` VARCHAR(100) NULL,
+  PRIMARY KEY (`ShopCodeNo`)
+) DEFAULT CHARSET=utf8;
+
+-- Types are looked up by Name, for every shop (BasFrmQueryBaseInfo, BasFrmSerItem).
+CREATE TABLE IF NOT EXISTS `pt_systembaseinfotype` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `Name` VARCHAR(100) NULL,
+  `NameCode` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+INSERT IGNORE INTO `pt_systembaseinfotype` (`ID`, `Name`) VALUES
+  (1, '部门'), (2, '职务'), (3, '服务项目分类'), (4, '产品项目分类'), (5, '单位');
+
+CREATE TABLE IF NOT EXISTS `pt_systembaseinfo` (
+  `Code` VARCHAR(50) NOT NULL,
+  `Name` VARCHAR(100) NULL,
+  `SimpleCode` VARCHAR(100) NULL,
+  `SerialNum` VARCHAR(100) NULL,
+  `ParentCode` VARCHAR(100) NULL,
+  `BaseInfoTypeName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`Code`)
+) DEFAULT CHARSET=utf8;
+
+-- A category or unit still in use by a service item cannot be deleted (BasFrmQueryBaseInfo).
+CREATE TABLE IF NOT EXISTS `pt_systemserviceitem` (
+  `ItemID` INT NOT NULL AUTO_INCREMENT,
+  `Code` VARCHAR(100) NULL,
+  `Name` VARCHAR(100) NULL,
+  `SimpleCode` VARCHAR(100) NULL,
+  `BarCode` VARCHAR(100) NULL,
+  `ParentCode` VARCHAR(50) NULL,
+  `RetailPrice` DECIMAL(18,2) NULL,
+  `CostPrice` DECIMAL(18,2) NULL,
+  `Description` VARCHAR(100) NULL,
+  `RoyaltyRate` DECIMAL(18,2) NULL,
+  `IsActive` INT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `UnitID` VARCHAR(50) NULL,
+  `ComStyleZDK` INT NULL,
+  `ComParaZDK` DECIMAL(18,2) NULL,
+  `ComStyleFZDK` INT NULL,
+  `ComParaFZDK` DECIMAL(18,2) NULL,
+  PRIMARY KEY (`ItemID`),
+  FOREIGN KEY (`ParentCode`) REFERENCES `pt_systembaseinfo` (`Code`),
+  FOREIGN KEY (`UnitID`) REFERENCES `pt_systembaseinfo` (`Code`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_systemserviceitemopdetail` (
+  `SIOpDetailID` INT NOT NULL AUTO_INCREMENT,
+  `SIOpDetailName` VARCHAR(100) NULL,
+  `SIOpDetailRate` DECIMAL(18,2) NULL,
+  `IsCostPreRate` INT NULL,
+  `ServiceItemCode` INT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`SIOpDetailID`)
+) DEFAULT CHARSET=utf8;
+
+-- TypeName is what pt_systemitemprice.TypeName holds.
+CREATE TABLE IF NOT EXISTS `pt_systempricetype` (
+  `TypeID` INT NOT NULL AUTO_INCREMENT,
+  `TypeName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`TypeID`),
+  UNIQUE KEY (`TypeName`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_systempricestyle` (
+  `StyleID` INT NOT NULL AUTO_INCREMENT,
+  `StyleName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`StyleID`)
+) DEFAULT CHARSET=utf8;
+
+-- A priced service item cannot be deleted (BasFrmSerItem: "该产品已经被使用").
+CREATE TABLE IF NOT EXISTS `pt_systemitemprice` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `Price` DECIMAL(18,2) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `ItemID` INT NULL,
+  `Code` VARCHAR(100) NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `CardID` INT NULL,
+  PRIMARY KEY (`ID`),
+  FOREIGN KEY (`ItemID`) REFERENCES `pt_systemserviceitem` (`ItemID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_incomeexpinv` (
+  `OID` INT NOT NULL AUTO_INCREMENT,
+  `InvType` VARCHAR(100) NULL,
+  `InvDate` DATETIME NULL,
+  `InvMangerCode` VARCHAR(100) NULL,
+  `Total` DECIMAL(18,2) NULL,
+  `Description` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `Verify` INT NULL,
+  `Invalid` INT NULL,
+  PRIMARY KEY (`OID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_incompexpitem` (
+  `OID` INT NOT NULL AUTO_INCREMENT,
+  `InComeExpName` VARCHAR(100) NULL,
+  `Money` DECIMAL(18,2) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `InCompExpInvOID` INT NULL,
+  PRIMARY KEY (`OID`)
+) DEFAULT CHARSET=utf8;
 
 -- ---------------------------------------------------------------- users and rights
 

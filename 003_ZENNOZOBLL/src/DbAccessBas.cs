@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 using ZENNOZO.Model;
-using DataBaseInterface;
 
 namespace ZENNOZO.BLL
 {
