@@ -99,8 +99,8 @@ CREATE TABLE IF NOT EXISTS `pt_orderserviceitem` (
   `TotalPrice` DECIMAL(18,2) NULL,
   `Discount` DECIMAL(18,2) NULL,
   `DisTotalPrice` DECIMAL(18,2) NULL,
-  `IsBlance` INT NULL,
-  `IsCombination` INT NULL,
+  `IsBlance` TINYINT(1) NULL,
+  `IsCombination` TINYINT(1) NULL,
   `RakeOffEmpNo` VARCHAR(100) NULL,
   `RakeOffEmp` VARCHAR(100) NULL,
   `MakeDT` DATETIME NULL,
@@ -108,6 +108,97 @@ CREATE TABLE IF NOT EXISTS `pt_orderserviceitem` (
   `ShopCodeNo` VARCHAR(100) NULL,
   `ServiceType` VARCHAR(100) NULL,
   PRIMARY KEY (`OrderItemID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_order` (
+  `OID` INT NOT NULL AUTO_INCREMENT,
+  `CustomerCode` VARCHAR(100) NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `CustomerCard` VARCHAR(100) NULL,
+  `ItemID` INT NULL,
+  `OrderDate` DATETIME NULL,
+  `CardPayMoney` DECIMAL(18,2) NULL,
+  `DirectPayMoney` DECIMAL(18,2) NULL,
+  `BankPayMoney` DECIMAL(18,2) NULL,
+  `TwoCode` VARCHAR(100) NULL,
+  `TotalCost` DECIMAL(18,2) NULL,
+  `RebateTotalCost` DECIMAL(18,2) NULL,
+  `PrePrice` DECIMAL(18,2) NULL,
+  `Price` DECIMAL(18,2) NULL,
+  `Memo` VARCHAR(100) NULL,
+  `BalanceType` VARCHAR(100) NULL,
+  `NoBalancePrice` DECIMAL(18,2) NULL,
+  `MakeOrderMan` VARCHAR(100) NULL,
+  `MakeOrderDT` DATETIME NULL,
+  `BalanceMan` VARCHAR(100) NULL,
+  `BalanceDT` DATETIME NULL,
+  `IsBlankOut` INT NULL,
+  `IsBlance` INT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `IsCombination` INT NULL,
+  `HandNo` VARCHAR(100) NULL,
+  `AddNo` VARCHAR(100) NULL,
+  `State` INT NULL,
+  `OIdentity` VARCHAR(100) NULL,
+  `MakeOrderUser` VARCHAR(100) NULL,
+  PRIMARY KEY (`OID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_ordercustomer` (
+  `CustomerID` INT NOT NULL AUTO_INCREMENT,
+  `OID` INT NULL,
+  `CustomerCode` VARCHAR(100) NULL,
+  `CustomerName` VARCHAR(100) NULL,
+  `CustomerSex` VARCHAR(100) NULL,
+  `CustomerHandNo` VARCHAR(100) NULL,
+  `CardNo` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `AddDT` DATETIME NULL,
+  `CustomerPhone` VARCHAR(100) NULL,
+  PRIMARY KEY (`CustomerID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_orderitememprakeoff` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `OrderItemID` INT NULL,
+  `ItemWorkName` VARCHAR(100) NULL,
+  `IsCustAppoint` INT NULL,
+  `EmpNo` VARCHAR(100) NULL,
+  `EmpName` VARCHAR(100) NULL,
+  `TakeOffPercent` INT NULL,
+  `TakeOffFixed` INT NULL,
+  `TakeOffMenoy` DECIMAL(18,2) NULL,
+  `MakeDT` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_ordersettlement` (
+  `OSTID` INT NOT NULL AUTO_INCREMENT,
+  `CustomerCode` VARCHAR(100) NULL,
+  `CustomerCard` VARCHAR(100) NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `OID` INT NULL,
+  `BalanceMoney` DECIMAL(18,2) NULL,
+  `OutstandingAmount` DECIMAL(18,2) NULL,
+  `KnotMount` DECIMAL(18,2) NULL,
+  PRIMARY KEY (`OSTID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customertype` (
+  `TypeName` VARCHAR(100) NOT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`TypeName`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_orderaudit` (
+  `AduitID` INT NOT NULL AUTO_INCREMENT,
+  `AuditDate` VARCHAR(100) NULL,
+  `AuditUser` VARCHAR(100) NULL,
+  `Comment` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `OID` INT NULL,
+  PRIMARY KEY (`AduitID`)
 ) DEFAULT CHARSET=utf8;
 
 -- ---------------------------------------------------------------- stock

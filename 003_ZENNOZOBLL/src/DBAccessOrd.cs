@@ -1,7 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using DataBaseInterface;
-using ZENNOZO.COMMON;
 using ZENNOZO.DAL;
 using ZENNOZO.Model;
 using MySql.Data.MySqlClient;
