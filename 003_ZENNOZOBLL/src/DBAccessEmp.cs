@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using ZENNOZO.Common;
 using ZENNOZO.Model;
 namespace ZENNOZO.BLL
 

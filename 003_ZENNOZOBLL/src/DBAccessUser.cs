@@ -1,5 +1,4 @@
 using System.Data;
-using DataBaseInterface;
 using ZENNOZO.Model;
 using ZENNOZO.DAL;
 using MySql.Data.MySqlClient;

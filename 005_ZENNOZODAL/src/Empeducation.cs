@@ -1,0 +1,134 @@
+using System;
+using System.Data;
+using System.Text;
+using MySql.Data.MySqlClient;
+using ZENNOZO.DBUtility;
+
+namespace ZENNOZO.DAL {
+
+    /// <summary>
+    /// 数据访问类:Empeducation(学历,以学历名称为键,ID 为自动编号)
+    /// </summary>
+    public class Empeducation {
+        public bool Exists(string Education) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1) from pt_empeducation");
+            strSql.Append(" where Education=@Education ");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@Education", MySqlDbType.VarChar,100)			};
+            parameters[0].Value = Education;
+
+            return DbHelperMySQL.Exists(strSql.ToString(), parameters);
+        }
+
+        public bool Add(ZENNOZO.Model.EmpEducation model) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("insert into pt_empeducation(");
+            strSql.Append("Education)");
+            strSql.Append(" values (");
+            strSql.Append("@Education)");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@Education", MySqlDbType.VarChar,100)};
+            parameters[0].Value = model.Education;
+
+            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
+            if (rows > 0) {
+                return true;
+            } else {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 更新一条数据:按自动编号 ID 改学历名称
+        /// </summary>
+        public bool Update(ZENNOZO.Model.EmpEducation model) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update pt_empeducation set ");
+            strSql.Append("Education=@Education");
+            strSql.Append(" where ID=@ID");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@Education", MySqlDbType.VarChar,100),
+					new MySqlParameter("@ID", MySqlDbType.Int32,11)};
+            parameters[0].Value = model.Education;
+            parameters[1].Value = model.ID;
+
+            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
+            if (rows > 0) {
+                return true;
+            } else {
+                return false;
+            }
+        }
+
+        public bool Delete(string Education) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete from pt_empeducation ");
+            strSql.Append(" where Education=@Education ");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@Education", MySqlDbType.VarChar,100)			};
+            parameters[0].Value = Education;
+
+            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
+            if (rows > 0) {
+                return true;
+            } else {
+                return false;
+            }
+        }
+
+        public ZENNOZO.Model.EmpEducation GetModel(string Education) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select ID,Education from pt_empeducation ");
+            strSql.Append(" where Education=@Education ");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@Education", MySqlDbType.VarChar,100)			};
+            parameters[0].Value = Education;
+
+            DataSet ds = DbHelperMySQL.Query(strSql.ToString(), parameters);
+            if (ds.Tables[0].Rows.Count > 0) {
+                return DataRowToModel(ds.Tables[0].Rows[0]);
+            } else {
+                return null;
+            }
+        }
+
+        public ZENNOZO.Model.EmpEducation DataRowToModel(DataRow row) {
+            ZENNOZO.Model.EmpEducation model = new ZENNOZO.Model.EmpEducation();
+            if (row != null) {
+                if (row["ID"] != null && row["ID"].ToString() != "") {
+                    model.ID = int.Parse(row["ID"].ToString());
+                }
+                if (row["Education"] != null) {
+                    model.Education = row["Education"].ToString();
+                }
+            }
+            return model;
+        }
+
+        public DataSet GetList(string strWhere) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select ID,Education ");
+            strSql.Append(" FROM pt_empeducation ");
+            if (strWhere.Trim() != "") {
+                strSql.Append(" where " + strWhere);
+            }
+            return DbHelperMySQL.Query(strSql.ToString());
+        }
+
+        public int GetRecordCount(string strWhere) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1) FROM pt_empeducation ");
+            if (strWhere.Trim() != "") {
+                strSql.Append(" where " + strWhere);
+            }
+            object obj = DbHelperMySQL.GetSingle(strSql.ToString());
+            if (obj == null) {
+                return 0;
+            } else {
+                return Convert.ToInt32(obj);
+            }
+        }
+
+    }
+}
