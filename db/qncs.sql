@@ -84,6 +84,180 @@ CREATE TABLE IF NOT EXISTS `pt_customer` (
   PRIMARY KEY (`CustomerCode`)
 ) DEFAULT CHARSET=utf8;
 
+CREATE TABLE IF NOT EXISTS `pt_cardcategory` (
+  `CategoryID` INT NOT NULL,
+  `CategoryName` VARCHAR(100) NULL,
+  `Times` INT NULL,
+  `Comment` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`CategoryID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_card` (
+  `CardID` INT NOT NULL AUTO_INCREMENT,
+  `TypeName` VARCHAR(100) NULL,
+  `RefName` VARCHAR(100) NULL,
+  `CategoryID` INT NULL,
+  `CardCode` VARCHAR(100) NULL,
+  `CardName` VARCHAR(100) NULL,
+  `Discount` DECIMAL(18,2) NULL,
+  `Price` DECIMAL(18,2) NULL,
+  `EndDate` INT NULL,
+  `SharingCoefficient` DECIMAL(18,2) NULL,
+  `NO` INT NULL,
+  `Comment` VARCHAR(100) NULL,
+  `IntegralRatio` DECIMAL(18,2) NULL,
+  `LessMoney` DECIMAL(18,2) NULL,
+  `CardType` INT NULL,
+  `FrequencyMoney` DECIMAL(18,2) NULL,
+  `FrequencyTimes` INT NULL,
+  `State` INT NULL,
+  `AddMaster` INT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `AllowWithdrawal` INT NULL,
+  PRIMARY KEY (`CardID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_cardreferenc` (
+  `RefID` INT NOT NULL,
+  `RefName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`RefID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_cardcollecttype` (
+  `TypeID` INT NOT NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`TypeID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customercard` (
+  `CustomerCard` VARCHAR(100) NOT NULL,
+  `ShopCodeNo` VARCHAR(100) NOT NULL,
+  `IsMasterCard` TINYINT(1) NOT NULL DEFAULT 0,
+  `CustomerCode` VARCHAR(50) NULL,
+  `CardID` INT NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `CategoryID` INT NULL,
+  `Credits` INT NULL,
+  `RemainTimes` INT NULL,
+  `EndDate` DATETIME NULL,
+  `SaleType` VARCHAR(100) NULL,
+  `CreditMoney` DECIMAL(18,2) NULL,
+  `PWD` VARCHAR(100) NULL,
+  `DepositPaid` DECIMAL(18,2) NULL,
+  `Recharge` DECIMAL(18,2) NULL,
+  `Comment` VARCHAR(100) NULL,
+  `StateType` INT NULL,
+  `State` INT NULL,
+  `Creater` VARCHAR(100) NULL,
+  `Editer` VARCHAR(100) NULL,
+  `CreateDate` DATETIME NULL,
+  `EditDate` DATETIME NULL,
+  `Discount` DECIMAL(18,2) NULL,
+  `FrequencyMoney` DECIMAL(18,2) NULL,
+  `FrequencyTimes` INT NULL,
+  PRIMARY KEY (`CustomerCard`, `ShopCodeNo`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customerrechargetype` (
+  `TypeID` INT NOT NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`TypeID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customerrecharge` (
+  `RechargeID` INT NOT NULL AUTO_INCREMENT,
+  `RechargeType` VARCHAR(100) NULL,
+  `TypeName` VARCHAR(100) NULL,
+  `CustomerCard` VARCHAR(100) NULL,
+  `CustomerCode` VARCHAR(50) NULL,
+  `ActReCharge` DECIMAL(18,2) NULL,
+  `ReCharge` DECIMAL(18,2) NULL,
+  `CreditBalance` DECIMAL(18,2) NULL,
+  `Pay` DECIMAL(18,2) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `PayDate` DATETIME NULL,
+  `PrepaidNumber` INT NULL,
+  `RemainTimes` INT NULL,
+  `Creator` VARCHAR(100) NULL,
+  `CreateDate` DATETIME NULL,
+  `Balance` DECIMAL(18,2) NULL,
+  `UserAccount` VARCHAR(100) NULL,
+  PRIMARY KEY (`RechargeID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customerrechargetakeoff` (
+  `OID` INT NOT NULL AUTO_INCREMENT,
+  `RechargeID` INT NULL,
+  `EmpNo` VARCHAR(50) NULL,
+  `CardTakeOff` INT NULL,
+  `CardTakeOffPercent` INT NULL,
+  `CreateDateTime` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `CommissionBase` DECIMAL(18,2) NULL,
+  `CommissionType` INT NULL DEFAULT 1,
+  PRIMARY KEY (`OID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customerwithdraw` (
+  `WithdrawID` INT NOT NULL AUTO_INCREMENT,
+  `CustomerCard` VARCHAR(100) NULL,
+  `Withdraw` DECIMAL(18,2) NULL,
+  `Money` DECIMAL(18,2) NULL,
+  `Moneytype` VARCHAR(100) NULL,
+  `Balance` DECIMAL(18,2) NULL,
+  `Creator` VARCHAR(100) NULL,
+  `UserAccount` VARCHAR(100) NULL,
+  `CreateDate` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`WithdrawID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_chanagehistory` (
+  `CHID` INT NOT NULL AUTO_INCREMENT,
+  `CustomerCard` VARCHAR(100) NULL,
+  `OperateBody` VARCHAR(100) NULL,
+  `OperateDate` DATETIME NULL,
+  `NewCard` VARCHAR(100) NULL,
+  `Operater` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`CHID`)
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_customerstore` (
+  `StoreID` INT NOT NULL AUTO_INCREMENT,
+  `CustomerCode` VARCHAR(50) NULL,
+  `StoreName` VARCHAR(100) NULL,
+  `StoreDate` DATETIME NULL,
+  `Operater` INT NULL,
+  `StorePlace` VARCHAR(100) NULL,
+  `Comment` VARCHAR(100) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`StoreID`)
+) DEFAULT CHARSET=utf8;
+
+-- No key: the business layer deletes and reads it without one.
+CREATE TABLE IF NOT EXISTS `pt_customerhairstyle` (
+  `StyleID` INT NULL,
+  `HairName` VARCHAR(100) NULL,
+  `Image` VARCHAR(100) NULL,
+  `Price` DECIMAL(18,2) NULL,
+  `Comment` VARCHAR(100) NULL,
+  `CreateDate` DATETIME NULL,
+  `ShopCodeNo` VARCHAR(100) NULL
+) DEFAULT CHARSET=utf8;
+
+CREATE TABLE IF NOT EXISTS `pt_sysgrouprights` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `GroupNo` VARCHAR(100) NULL,
+  `MenuID` INT NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+
 
 -- ---------------------------------------------------------------- orders and cashier
 

@@ -1,11 +1,10 @@
 using System;
 using System.Data;
 using ZENNOZO.Model;
-using DataBaseInterface;
 
 namespace ZENNOZO.BLL
 {
-    public class DBAccessCus : ZENNOZO.BLL.IDataBaseCus
+    public class DBAccessCus : ZENNOZO.IDataBaseCus
     {
 
         #region 员工权限
@@ -447,7 +446,7 @@ namespace ZENNOZO.BLL
         /// <summary>
         /// 添加一条数据
         /// </summary>
-        public bool InsertCustomer(Customer customer)
+        public bool InsertCustomer(ZENNOZO.Model.Customer customer)
         {
             return _dalCustomer.Add(customer);
         }
@@ -456,7 +455,7 @@ namespace ZENNOZO.BLL
         /// 获得数据实体
         /// </summary>
         /// <param name="CustomerCode"></param>
-        public Customer GetCustomerInfo(string CustomerCode)
+        public ZENNOZO.Model.Customer GetCustomerInfo(string CustomerCode)
         {
             return _dalCustomer.GetModel(CustomerCode);
         }
@@ -464,7 +463,7 @@ namespace ZENNOZO.BLL
         /// <summary>
         /// 修改一条数据
         /// </summary>
-        public bool UpdateCustomer(Customer customer)
+        public bool UpdateCustomer(ZENNOZO.Model.Customer customer)
         {
             return _dalCustomer.Update(customer);
         }
