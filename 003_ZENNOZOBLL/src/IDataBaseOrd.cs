@@ -13,6 +13,7 @@ namespace ZENNOZO
         bool AddOrder(ZENNOZO.Model.Order model);
         bool UpdateOrder(ZENNOZO.Model.Order model);
         ZENNOZO.Model.Order GetModelOrder(int OID);
+        System.Data.DataSet GetListOrder(string strWhere);
         List<ZENNOZO.Model.Order> GetModelListOrder(string strWhere);
         string GetMaxOrderId();
         List<ZENNOZO.Model.OrderService> GetOrderServiceListByEmpNameAndWhere(string shopCodeNo, string where);

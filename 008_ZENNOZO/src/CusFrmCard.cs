@@ -3,13 +3,9 @@ using System.Windows.Forms;
 
 using System.Data.OleDb;
 using ZENNOZO.DBUtility;
-using Model;
 using System.Data.SqlClient;
-using QNQD;
 using ZENNOZO.Model;
 using System.Data;
-using QNReport;
-using DBOper;
 
 namespace ZENNOZO
 {

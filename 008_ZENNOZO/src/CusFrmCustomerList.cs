@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 using ZENNOZO.DBUtility;
 
 namespace ZENNOZO
