@@ -343,6 +343,8 @@ CREATE TABLE IF NOT EXISTS `pt_customer` (
   PRIMARY KEY (`CustomerCode`)
 ) DEFAULT CHARSET=utf8;
 
+-- Card-type categories, for every shop: 1 is a money card (CusFrmCard edits category 1 with the
+-- money-card dialog), any other a count card.
 CREATE TABLE IF NOT EXISTS `pt_cardcategory` (
   `CategoryID` INT NOT NULL,
   `CategoryName` VARCHAR(100) NULL,
@@ -351,6 +353,8 @@ CREATE TABLE IF NOT EXISTS `pt_cardcategory` (
   `ShopCodeNo` VARCHAR(100) NULL,
   PRIMARY KEY (`CategoryID`)
 ) DEFAULT CHARSET=utf8;
+INSERT IGNORE INTO `pt_cardcategory` (`CategoryID`, `CategoryName`) VALUES
+  (1, '金额卡'), (2, '次数卡');
 
 CREATE TABLE IF NOT EXISTS `pt_card` (
   `CardID` INT NOT NULL AUTO_INCREMENT,

@@ -64,6 +64,7 @@ namespace ZENNOZO
         bool DeleteCustomerStore(int StoreID);
         bool ExitsCustomerStoreStorePlace(string StorePlace, string shopCodeNo);
         DataSet GetCustomerStore(string strWhere);
+        Model.CustomerStore GetCustomerStoreInfo(int StoreID);
 
         DataTable GetEmpCardTakeOff(string fromDay, string endDay, string shopCodeNo);
     }

@@ -180,13 +180,7 @@ namespace ZENNOZO.Model
 		/// </summary>
 		private Nullable<int> _statetype;
 		/// <summary>
-		/// -1状态可以为空表示 未知
-        /// -2 ==0 表示状态为１－到期
-        /// -3 ==1 表示状态为　2－余额不足
-        /// -4 ==2 表示状态为　3－查限次数达到、可比0点叫提前用完
-        /// -5  =4  表示状态　４－紧急冻结
-        /// -6 =6 表示状态　６－挂失
-        /// -7 =7 表示状态　７－账户欠费超过设定值
+		/// 状态说明,取值见 ZENNOZO.Common.CardEnum:1 挂失、2 激活、3 退卡、4 换卡、5 注销;空为无
 		/// </summary>
 		public Nullable<int> StateType
 		{
@@ -195,11 +189,7 @@ namespace ZENNOZO.Model
 		}
 		private Nullable<int> _state;
 		/// <summary>
-		/// 卡的当前状态
-        /// -1状态可以为空表示 未知
-        /// -2 ==0 表示状态为　0-可用，-未冻结 未挂失 未到期 状态类型可为空 
-        /// -3 ==1 表示状态为　1－暂时使用
-        /// -4 =3 表示状态为　5－已删除
+		/// 卡的当前状态:1 有效;0 停用(如挂失);3 退卡(1、0 以外的值都按退卡显示)
 		/// </summary>
 		public Nullable<int> State
 		{

@@ -58,12 +58,12 @@ namespace ZENNOZO
 
         private string shopCodeNo = PubConstant.ShopCodeNo;
         /// <summary>
-        /// The last filter condition applied to the grid. It is static, so every instance of this
-        /// form shares it, and it starts as this shop's active cards. Each filter rebuilds it from
+        /// The last filter condition applied to the grid. Each window starts with this shop's
+        /// active cards. Each filter rebuilds it from
         /// the start, so the category, search and stopped-card filters replace one another and
         /// never stack.
         /// </summary>
-        private static string strConditon = "c.ShopCodeNo='" + PubConstant.ShopCodeNo + "' and c.State=1";
+        private string strConditon = "c.ShopCodeNo='" + PubConstant.ShopCodeNo + "' and c.State=1";
         /// <summary>
         /// Status text as "row {0} of {1}". For example, 3 rows with the first selected gives "第1行
         /// 共3行", and an empty grid gives "第0行 共0行".

@@ -123,7 +123,7 @@ namespace ZENNOZO
                     //对应的编辑方法根据返回值判断是否编辑成功
                     if (iDB.UpdateCardReferenc(characData))
                     {
-                        MessageBox.Show("保持成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {

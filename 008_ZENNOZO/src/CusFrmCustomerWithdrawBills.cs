@@ -106,9 +106,9 @@ namespace ZENNOZO
             // the conversion.
             if (dgvCustomerCard.Columns[e.ColumnIndex].HeaderText == "性别")
             {
-                // A stored false shows as female and any other value as male; a null cell value
+                // A stored 0 shows as female and any other value as male; a null cell value
                 // would throw here.
-                if (e.Value.ToString().ToLower().Equals("false"))
+                if (e.Value.ToString().Equals("0"))
                 {
                     e.Value = "女";
                 }
@@ -281,7 +281,7 @@ namespace ZENNOZO
             this.label3.Name = "label3";
             this.label3.Size = new Size(53, 12);
             this.label3.TabIndex = 0;
-            this.label3.Text = "充值账单";
+            this.label3.Text = "取款账单";
             // 
             // label2
             // 
@@ -393,6 +393,7 @@ namespace ZENNOZO
             this.dgvCustomerCard.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvCustomerCard.Size = new Size(605, 135);
             this.dgvCustomerCard.TabIndex = 1;
+            this.dgvCustomerCard.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dgvCustomerCard_CellFormatting);
             // 
             // CustomerCard
             // 

@@ -107,9 +107,8 @@ namespace ZENNOZO
             // mapping.
             if (dgvCustomerCard.Columns[e.ColumnIndex].HeaderText == "性别")
             {
-                // A value of "false", in any case, shows 女. Any other value, including "True",
-                // shows 男.
-                if (Equals(e.Value.ToString().ToLower(), "false"))
+                // pt_customer.Sex 0 shows 女. Any other value shows 男.
+                if (Equals(e.Value.ToString(), "0"))
                 {
                     e.Value = "女";
                 }
