@@ -58,7 +58,7 @@ namespace ZENNOZO
             }
             DataRow dr = dt.Rows[0];
             lblCardInfo.Text = string.Format("姓名：{0}    卡类型：{1}\r\n余额：{2}    剩余次数：{3}    状态：{4} {5}",
-                dr["CustomerName"], dr["CardName"], dr["Recharge"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
+                dr["CustomerName"], dr["CardName"], dr["CreditMoney"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
         }
 
         private void btnFind_Click(object sender, EventArgs e)

@@ -815,7 +815,7 @@ namespace ZENNOZO
             // Recharge
             // 
             this.Recharge.DataPropertyName = "Recharge";
-            this.Recharge.HeaderText = "余额";
+            this.Recharge.HeaderText = "充值金额";
             this.Recharge.Name = "Recharge";
             this.Recharge.ReadOnly = true;
             // 
@@ -857,7 +857,7 @@ namespace ZENNOZO
             // CreditMoney
             // 
             this.CreditMoney.DataPropertyName = "CreditMoney";
-            this.CreditMoney.HeaderText = "信用额度";
+            this.CreditMoney.HeaderText = "余额";
             this.CreditMoney.Name = "CreditMoney";
             this.CreditMoney.ReadOnly = true;
             // 

@@ -254,7 +254,9 @@ namespace ZENNOZO
             SetCardType(card, cardType);
             card.PWD = txtPwd.Text;
             card.DepositPaid = deposit;
+            // 余额记在 CreditMoney,Recharge 是累计充值金额;次数卡的购卡金额不进余额
             card.Recharge = numberCard ? 0 : money;
+            card.CreditMoney = card.Recharge;
             card.RemainTimes = times;
             card.Credits = 0;
             card.Comment = txtComment.Text;
@@ -266,7 +268,7 @@ namespace ZENNOZO
             {
                 // 办卡收的钱记一条"办卡"充值单(收银员结账报表按办卡/充值、现金/银行卡和操作员汇总)
                 iDB.InsertCustomerRecharge(new CustomerRecharge { CustomerCard = cardNo, CustomerCode = cust.CustomerCode, RechargeType = "办卡", TypeName = cbPayType.Text,
-                    ActReCharge = money, ReCharge = money, CreditBalance = 0, Balance = card.Recharge.Value, PrepaidNumber = times, RemainTimes = times,
+                    ActReCharge = money, ReCharge = money, CreditBalance = 0, Balance = card.CreditMoney.Value, PrepaidNumber = times, RemainTimes = times,
                     PayDate = DateTime.Now, CreateDate = DateTime.Now, Creator = PubConstant.UserAccount, UserAccount = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 iDB.InsertChangeHistory(new ChanageHistory { CustomerCard = cardNo, OperateBody = "办卡", OperateDate = DateTime.Now, Operater = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 MessageBox.Show("办卡成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

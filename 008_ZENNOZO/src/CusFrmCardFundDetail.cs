@@ -6,7 +6,7 @@ using ZENNOZO.DBUtility;
 namespace ZENNOZO
 {
     /// <summary>
-    /// 功能描述    ：会员卡消费明细(本门店一张卡已结账、未作废的消费单中用卡支付的部分)
+    /// 功能描述    ：会员卡消费明细(本门店一张卡已结账、未作废、用卡支付过的消费单)
     /// </summary>
     public class CusFrmCardFundDetail : Form
     {
@@ -26,9 +26,9 @@ namespace ZENNOZO
                 MessageBox.Show("请输入会员卡号！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // 与收银员结账报表一样只算已结账、未作废、非合单的单据
+            // 与会员顾客销售报表一样只算已结账、未作废的单据
             string strWhere = " CustomerCard='" + txtCustomerCard.Text.Replace("'", "''") + "' and ShopCodeNo='" + shopCodeNo
-                + "' and IsCombination=0 and IsBlankOut=0 and IsBlance=1 and CardPayMoney>0";
+                + "' and IsBlankOut=0 and IsBlance=1 and CardPayMoney>0";
             dgvFund.AutoGenerateColumns = false;
             dgvFund.DataSource = iDB.GetListOrder(strWhere).Tables[0];
         }

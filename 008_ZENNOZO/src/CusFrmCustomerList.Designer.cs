@@ -252,7 +252,7 @@ namespace ZENNOZO
             // 
             // Recharge
             // 
-            this.Recharge.DataPropertyName = "Recharge";
+            this.Recharge.DataPropertyName = "CreditMoney";
             this.Recharge.HeaderText = "余额";
             this.Recharge.Name = "Recharge";
             this.Recharge.ReadOnly = true;

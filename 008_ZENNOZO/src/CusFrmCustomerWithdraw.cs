@@ -59,7 +59,7 @@ namespace ZENNOZO
             }
             DataRow dr = dt.Rows[0];
             lblCardInfo.Text = string.Format("姓名：{0}    卡类型：{1}\r\n余额：{2}    剩余次数：{3}    状态：{4} {5}",
-                dr["CustomerName"], dr["CardName"], dr["Recharge"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
+                dr["CustomerName"], dr["CardName"], dr["CreditMoney"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
         }
 
         private void btnFind_Click(object sender, EventArgs e)
@@ -101,15 +101,17 @@ namespace ZENNOZO
                 MessageBox.Show("请输入正确的存款金额或充值次数！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            decimal balance = card.Recharge ?? 0;
-            card.Recharge = balance + money;
+            // 余额记在 CreditMoney,Recharge 是累计充值金额
+            decimal balance = card.CreditMoney ?? 0;
+            card.CreditMoney = balance + money;
+            card.Recharge = (card.Recharge ?? 0) + money;
             card.RemainTimes = (card.RemainTimes ?? 0) + times;
             card.Editer = PubConstant.UserAccount;
             card.EditDate = DateTime.Now;
             if (iDB.UpdateCustomerCard(card))
             {
                 iDB.InsertCustomerRecharge(new CustomerRecharge { CustomerCard = card.Customercard, CustomerCode = card.CustomerCode, RechargeType = "充值", TypeName = cbPayType.Text,
-                    ActReCharge = money, ReCharge = money, CreditBalance = balance, Balance = card.Recharge.Value, PrepaidNumber = times, RemainTimes = card.RemainTimes.Value,
+                    ActReCharge = money, ReCharge = money, CreditBalance = balance, Balance = card.CreditMoney.Value, PrepaidNumber = times, RemainTimes = card.RemainTimes.Value,
                     PayDate = DateTime.Now, CreateDate = DateTime.Now, Creator = PubConstant.UserAccount, UserAccount = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 iDB.InsertChangeHistory(new ChanageHistory { CustomerCard = card.Customercard, OperateBody = "存款", OperateDate = DateTime.Now, Operater = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 MessageBox.Show("存款成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

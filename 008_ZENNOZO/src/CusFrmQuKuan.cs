@@ -59,7 +59,7 @@ namespace ZENNOZO
             }
             DataRow dr = dt.Rows[0];
             lblCardInfo.Text = string.Format("姓名：{0}    卡类型：{1}\r\n余额：{2}    剩余次数：{3}    状态：{4} {5}",
-                dr["CustomerName"], dr["CardName"], dr["Recharge"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
+                dr["CustomerName"], dr["CardName"], dr["CreditMoney"], dr["RemainTimes"], dr["StateName"], dr["StateTypeName"]);
         }
 
         private void btnFind_Click(object sender, EventArgs e)
@@ -110,17 +110,17 @@ namespace ZENNOZO
                 MessageBox.Show("请输入正确的取款金额！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            if (money > (card.Recharge ?? 0))
+            if (money > (card.CreditMoney ?? 0))
             {
                 MessageBox.Show("余额不足！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            card.Recharge = card.Recharge - money;
+            card.CreditMoney = card.CreditMoney - money;
             card.Editer = PubConstant.UserAccount;
             card.EditDate = DateTime.Now;
             if (iDB.UpdateCustomerCard(card))
             {
-                iDB.InsertCustomerWithdraw(new CustomerWithDraw { CustomerCard = card.Customercard, Withdraw = money, Money = money, Moneytype = cbMoneyType.Text, Balance = card.Recharge,
+                iDB.InsertCustomerWithdraw(new CustomerWithDraw { CustomerCard = card.Customercard, Withdraw = money, Money = money, Moneytype = cbMoneyType.Text, Balance = card.CreditMoney,
                     CreateDate = DateTime.Now, Creator = PubConstant.UserAccount, UserAccount = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 iDB.InsertChangeHistory(new ChanageHistory { CustomerCard = card.Customercard, OperateBody = "取款", OperateDate = DateTime.Now, Operater = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 MessageBox.Show("取款成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
