@@ -18,6 +18,7 @@ namespace ZENNOZO
         ZENNOZO.Model.InvoInStorage ProGetPreInStorageModel(int InStorID, int Type, string ShopCodeNo);
         ZENNOZO.Model.InvoInStorage ProGetNextInStorageModel(int InStorID, int Type, string ShopCodeNo);
         string ProGetInStorageMaxNo(int Type, string shopCodeNo);
+        DataTable ProGetInStorageRelationList(string strWhere);
         #endregion
 
         #region 出库单、退货单
@@ -30,6 +31,7 @@ namespace ZENNOZO
         ZENNOZO.Model.InvoOutStorage ProGetPreOutStorageModel(int OutStorID, int Type, string ShopCodeNo);
         ZENNOZO.Model.InvoOutStorage ProGetNextOutStorageModel(int OutStorID, int Type, string ShopCodeNo);
         string ProGetOutStorageMaxNo(int Type, string shopCodeNo);
+        DataTable ProGetOutStorageRelationList(string strWhere);
         #endregion
 
         #region 盘点
@@ -43,6 +45,7 @@ namespace ZENNOZO
         List<ZENNOZO.Model.InvoOutStorageItem> ProGetOutStorageItemModelList(string strWhere);
         DataTable ProGetOutStorageItemRelationList(int OutStorID);
         DataTable ProGetOutStorageItemRelationList(string strWhere);
+        DataTable ProGetOutStorageAllList(string strWhere);
         #endregion
 
         #region 入库商品信息表
@@ -50,6 +53,7 @@ namespace ZENNOZO
         List<ZENNOZO.Model.InvoInStorageItem> ProGetInStorageItemModelList(string strWhere);
         DataTable ProGetInStorageItemRelationList(int InStorID);
         DataTable ProGetInStorageItemRelationList(string strWhere);
+        DataTable ProGetInStorageAllList(string strWhere);
         #endregion
 
         #region 商品信息表
@@ -63,12 +67,18 @@ namespace ZENNOZO
         #region 供应商
         ZENNOZO.Model.InvoSupplier ProGetSupplierModel(int SupID);
         DataSet ProGetSupplierList(string strWhere);
+        bool ProAddSupplier(ZENNOZO.Model.InvoSupplier model);
+        bool ProUpdateSupplier(ZENNOZO.Model.InvoSupplier model);
+        bool ProDeleteSupplier(int SupID);
+        bool exitsSupplier(string supplierName, string shopCodeNo);
         #endregion
 
         #region 货品表
         bool ProUpdateSuppProduct(ZENNOZO.Model.InvoSuppProduct model);
         ZENNOZO.Model.InvoSuppProduct ProGetSuppProductModel(int PID);
         DataTable ProGetSuppProductRelationList(string strWhere);
+        bool ProAddSuppProduct(ZENNOZO.Model.InvoSuppProduct model);
+        bool exitsSuppProduct(string prdName, string shopCodeNo);
         #endregion
 
         #region 盘点商品信息表

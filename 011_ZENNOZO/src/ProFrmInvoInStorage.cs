@@ -17,6 +17,7 @@ namespace ZENNOZO
         /// picks the labels, the combo box source and the stored Type.
         /// </summary>
         int flag = 0;//1采购入库单，2客户退货入库单
+        internal int Flag { get { return flag; } }
         /// <summary>
         /// Either "add" for a blank new receipt or "look" to show a stored one; Bind reads it to
         /// decide what to load.
@@ -83,6 +84,7 @@ namespace ZENNOZO
         /// </summary>
         public void Bind(string Ope,int InStorID)
         {
+            ope = Ope; inStorID = InStorID;
             // The labels are set before the combo boxes are bound, so both receipt types share one
             // layout with different captions.
             if (flag == 1)

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ZENNOZO.BLL;
-using ZENNOZO.BLL.SysManager;
 using ZENNOZO.Model;
-using DataBaseInterface;
-using DBOper;
 
 namespace ZENNOZO
 {
@@ -18,6 +15,7 @@ namespace ZENNOZO
         /// number series.
         /// </summary>
         private int flag = 0;//1、销售,2、领用,3、退货
+        internal int Flag { get { return flag; } }
         /// <summary>
         /// "add" starts a blank slip; "look" loads the slip in outStorID. Any other value only
         /// relabels and rebinds the lists.
@@ -89,6 +87,7 @@ namespace ZENNOZO
         /// </summary>
         public void Bind(string Ope, int OutStorID)
         {
+            ope = Ope; outStorID = OutStorID;
             // Only labels change here. The choice of party list and model field is made again in
             // BindCbxID and the save methods, so a new flag value must be added in all of them.
             if (flag == 1)
@@ -972,7 +971,7 @@ namespace ZENNOZO
             {
                 if (flag == 1)
                 {
-                    Customer CUS = iDBCus.GetCustomerInfo(cbxID.SelectedValue.ToString());//顾客
+                    ZENNOZO.Model.Customer CUS = iDBCus.GetCustomerInfo(cbxID.SelectedValue.ToString());//顾客
 
                     if (CUS != null)
                     {
@@ -981,7 +980,7 @@ namespace ZENNOZO
                 }
                 else if (flag == 2)
                 {
-                    Employee EMP = iDBEmp.GetEmpModel(cbxID.SelectedValue.ToString());//领用人
+                    ZENNOZO.Model.Employee EMP = iDBEmp.GetEmpModel(cbxID.SelectedValue.ToString());//领用人
 
                     if (EMP != null)
                     {
@@ -1011,7 +1010,7 @@ namespace ZENNOZO
             // employee before saving.
             if (cbxCode.Text.Trim().ToString() != "")
             {
-                Employee model = iDBEmp.GetEmpModel(cbxCode.SelectedValue.ToString());
+                ZENNOZO.Model.Employee model = iDBEmp.GetEmpModel(cbxCode.SelectedValue.ToString());
 
                 if (model != null)
                 {

@@ -1,7 +1,5 @@
 namespace ZENNOZO
 {
-    using DataBaseInterface;
-    using DBOper;
     using ZENNOZO.BLL;
     using ZENNOZO.DBUtility;
     using ZENNOZO.Model;

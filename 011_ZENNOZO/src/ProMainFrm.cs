@@ -72,12 +72,14 @@ namespace ZENNOZO
 
         private void 产品入库信息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            ProFrmSearchSuppProductInStorage frm = new ProFrmSearchSuppProductInStorage();
+            frm.ShowDialog();
         }
 
         private void 产品出库信息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            ProFrmSearchSuppProductOutStorage frm = new ProFrmSearchSuppProductOutStorage();
+            frm.ShowDialog();
         }
     }
 }

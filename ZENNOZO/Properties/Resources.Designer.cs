@@ -168,9 +168,23 @@ namespace ZENNOZO.Properties {
             }
         }
 
+        internal static global::System.Drawing.Bitmap pro_edit {
+            get {
+                object obj = ResourceManager.GetObject("pro_edit", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static global::System.Drawing.Bitmap pro_end {
             get {
                 object obj = ResourceManager.GetObject("pro_end", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap pro_filter {
+            get {
+                object obj = ResourceManager.GetObject("pro_filter", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -238,6 +252,13 @@ namespace ZENNOZO.Properties {
             }
         }
 
+        internal static global::System.Drawing.Bitmap pro_outdata {
+            get {
+                object obj = ResourceManager.GetObject("pro_outdata", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static global::System.Drawing.Bitmap pro_pd {
             get {
                 object obj = ResourceManager.GetObject("pro_pd", resourceCulture);
@@ -262,6 +283,13 @@ namespace ZENNOZO.Properties {
         internal static global::System.Drawing.Bitmap pro_sh {
             get {
                 object obj = ResourceManager.GetObject("pro_sh", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap pro_stop {
+            get {
+                object obj = ResourceManager.GetObject("pro_stop", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
