@@ -154,15 +154,14 @@ namespace ZENNOZO
                     dateTimeInDate.Value = Convert.ToDateTime(m.InDate);
                     if (flag == 1)
                     {
-                        // For purchases the supplier is chosen by key. For returns the customer is
-                        // matched by displayed text.
+                        // The supplier, customer and employee are chosen by key.
                         cbxID.SelectedValue = m.SupID.ToString();
                     }
                     else if (flag == 2)
                     {
-                        cbxID.Text = m.CustomerCode;
+                        cbxID.SelectedValue = m.CustomerCode;
                     }
-                    cbxCode.Text = m.EmpNo.ToString();
+                    cbxCode.SelectedValue = m.EmpNo.ToString();
                 }
             }
             // Runs for both modes. With InStorID 0 the grid is reset to one empty row.
@@ -666,9 +665,8 @@ namespace ZENNOZO
                     int pid = Convert.ToInt32(itemTable.Rows[i]["PID"].ToString());
                     int count = Convert.ToInt32(itemTable.Rows[i]["Count"].ToString());
                     InvoProduct product = iDB.ProGetProductModel(pid);
-                    // Stock is lowered only when it is strictly greater than the line quantity. If
-                    // they are equal the stock is left unchanged.
-                    if (product.Count > count)
+                    // Stock is lowered only when it covers the line quantity; equal stock goes to 0.
+                    if (product.Count >= count)
                     {
                         product.Count -= count;
                         iDB.ProUpdateProduct(product);

@@ -178,19 +178,18 @@ namespace ZENNOZO
                     dateTimeOutDate.Value = Convert.ToDateTime(model.OutDate);
                     if (flag == 1)
                     {
-                        cbxID.Text = model.CustomerCode.ToString();
+                        cbxID.SelectedValue = model.CustomerCode.ToString();
                     }
                     else if (flag == 2)
                     {
-                        cbxID.Text = model.UseNo.ToString();
+                        cbxID.SelectedValue = model.UseNo.ToString();
                     }
                     else if (flag == 3)
                     {
-                        // Suppliers are bound with SupID as the value, so the slip is matched by
-                        // value here. Customers and users are matched by text.
+                        // Every party and the handler are matched by the value bound to the list.
                         cbxID.SelectedValue = model.SupID.ToString();
                     }
-                    cbxCode.Text = model.EmpNo.ToString();
+                    cbxCode.SelectedValue = model.EmpNo.ToString();
                 }
             }
 
