@@ -62,9 +62,9 @@ namespace ZENNOZO
         }
         private void Bind()
         {
-            // The maximum stock-taking id minus one is taken as the last saved count; when it is
-            // not above zero there is no earlier count and the date picker keeps its default.
-            int i = iDB.ProGetStockingMaxId() - 1;
+            // The shop's latest stock-taking is the last saved count; when there is none the date
+            // picker keeps its default.
+            int i = LastStockID();
             if (i > 0)
             {
                 System.Data.DataTable dt = iDB.ProGetStocking(" pt_invostocking.StockID='" + i + "' and pt_invostocking.ShopCodeNo='" + shopCodeNo + "'");
@@ -92,23 +92,23 @@ namespace ZENNOZO
 
             //获取库存
             stockTable = this.iDB.ProGetProductRelationList(" pt_invoproduct.ShopCodeNo='" + shopCodeNo + "'");
-            // The same "maximum id minus one" rule as Bind picks the previous count. When it
-            // exists, movements are limited to the half-open range [last date, current date);
-            // otherwise every movement before the current date is counted and there are no
+            // The same rule as Bind picks the previous count. When it exists, movements of slips
+            // not deleted are limited to the half-open range [last date, current date);
+            // otherwise every such movement before the current date is counted and there are no
             // last-count figures.
-            int i = iDB.ProGetStockingMaxId() - 1;
+            int i = LastStockID();
             int j=0;
             if (i > 0)
             {
                 stockingTable = this.iDB.ProGetStockingItem(" pt_invostockingitem.StockID='" + i + "' and pt_invostockingitem.ShopCodeNo='" + shopCodeNo + "'");
-                inTable = this.iDB.ProGetInStorageItemRelationList(" pt_invoinstorage.InDate>='" + dtpLastDate.Value + "' and pt_invoinstorage.InDate<'" + dtpCurrentDate.Value + "' and pt_invoinstorage.ShopCodeNo='" + shopCodeNo + "'");
-                outTable = this.iDB.ProGetOutStorageItemRelationList(" pt_invooutstorage.OutDate>='" + dtpLastDate.Value + "' and pt_invooutstorage.OutDate<'" + dtpCurrentDate.Value + "' and pt_invooutstorage.ShopCodeNo='" + shopCodeNo + "'");
+                inTable = this.iDB.ProGetInStorageItemRelationList(" pt_invoinstorage.InDate>='" + dtpLastDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invoinstorage.InDate<'" + dtpCurrentDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invoinstorage.ShopCodeNo='" + shopCodeNo + "' and ifnull(pt_invoinstorage.IsDelete,0)=0");
+                outTable = this.iDB.ProGetOutStorageItemRelationList(" pt_invooutstorage.OutDate>='" + dtpLastDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invooutstorage.OutDate<'" + dtpCurrentDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invooutstorage.ShopCodeNo='" + shopCodeNo + "' and ifnull(pt_invooutstorage.IsDelete,0)=0");
             }
             else
             {
                 stockingTable = null;
-                inTable =this.iDB.ProGetInStorageItemRelationList(" pt_invoinstorage.InDate<'" + dtpCurrentDate.Value + "' and pt_invoinstorage.ShopCodeNo='" + shopCodeNo + "'");
-                outTable = this.iDB.ProGetOutStorageItemRelationList(" pt_invooutstorage.OutDate<'" + dtpCurrentDate.Value + "' and pt_invooutstorage.ShopCodeNo='" + shopCodeNo + "'");
+                inTable =this.iDB.ProGetInStorageItemRelationList(" pt_invoinstorage.InDate<'" + dtpCurrentDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invoinstorage.ShopCodeNo='" + shopCodeNo + "' and ifnull(pt_invoinstorage.IsDelete,0)=0");
+                outTable = this.iDB.ProGetOutStorageItemRelationList(" pt_invooutstorage.OutDate<'" + dtpCurrentDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and pt_invooutstorage.ShopCodeNo='" + shopCodeNo + "' and ifnull(pt_invooutstorage.IsDelete,0)=0");
             }
             
 
@@ -236,6 +236,15 @@ namespace ZENNOZO
         private string shopCodeNo = ProCommonData.shopCodeNo;
 
         /// <summary>
+        /// 本店最近一次盘点的编号,没有盘点过时为 0
+        /// </summary>
+        private int LastStockID()
+        {
+            System.Data.DataTable dt = iDB.ProGetStocking(" pt_invostocking.ShopCodeNo='" + shopCodeNo + "' order by pt_invostocking.StockID desc");
+            return dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0]["StockID"]) : 0;
+        }
+
+        /// <summary>
         /// 保存数据
         /// </summary>
         private bool SaveData()
@@ -248,9 +257,8 @@ namespace ZENNOZO
                 model.Creater = ProCommonData.loginName;
                 model.CreatDate = System.DateTime.Now;
                 model.ShopCodeNo=shopCodeNo;
-                // The header row is added first; its id is then read back with the same "maximum
-                // id minus one" rule used when loading, so items attach to the count just
-                // inserted.
+                // The header row is added first; its id is then read back as the maximum id
+                // minus one, so items attach to the count just inserted.
                 if (iDB.ProAddStocking(model))
                 {
                     max = iDB.ProGetStockingMaxId() - 1;

@@ -52,13 +52,14 @@ namespace ZENNOZO.Tests {
         static DataGridView Lines(Form f) { return Ui.Get<DataGridView>(f, f is ProFrmInvoInStorage ? "dgvInStorageItem" : "dgvOutStorageItem"); }
 
         // A slip form's new slip: the product picked into the line, its quantity typed, then 保存.
-        static List<string> Save(Form f, int pid, int count) {
+        static List<string> Save(Form f, int pid, int count, DateTime? date = null) {
+            if (date != null) Ui.Get<DateTimePicker>(f, f is ProFrmInvoInStorage ? "dateTimeInDate" : "dateTimeOutDate").Value = date.Value;
             Ui.Call(f, "GetSuppProduct", pid);
             Lines(f).CurrentRow.Cells["Count"].Value = count;
             return Ui.Run(() => Ui.Call(f, "保存ToolStripButton_Click", null, EventArgs.Empty));
         }
 
-        static List<string> Click(Form f, string button) { return Ui.Run(() => Ui.Call(f, button + "ToolStripButton_Click", null, EventArgs.Empty)); }
+        static List<string> Click(Form f, string button, Action<Form> onWindow = null) { return Ui.Run(() => Ui.Call(f, button + "ToolStripButton_Click", null, EventArgs.Empty), onWindow); }
 
         static string Text(Form f, string control) { return Ui.Get<Control>(f, control).Text; }
 
@@ -131,10 +132,11 @@ namespace ZENNOZO.Tests {
                 Click(fout, "最后");
                 Assert.True((bool)Ui.Call(fout, "DeleteData", Ui.Get<int>(fout, "outStorID")));
                 Assert.Equal(4, Stock(pid));
-                Assert.True((bool)Ui.Call(fin, "CheckDeleteData", Ui.Get<int>(fin, "inStorID")));
-                Assert.True((bool)Ui.Call(fin, "DeleteData", Ui.Get<int>(fin, "inStorID")));
+                int id = Ui.Get<int>(fin, "inStorID");
+                Assert.True((bool)Ui.Call(fin, "CheckDeleteData", id));
+                Assert.True((bool)Ui.Call(fin, "DeleteData", id));
                 Assert.Equal(0, Stock(pid));
-                Click(fin, "最后");
+                fin.Bind("look", id);
                 Assert.Equal("已删除", Ui.Get<ToolStripStatusLabel>(fin, "toolStripStatuslbl").Text);
             }
         }
@@ -158,6 +160,225 @@ namespace ZENNOZO.Tests {
             using (var f = Open(new ProFrmInvoInStorage(1, "add")))
             using (var o = Open(new ProFrmInvoOutStorage(1, "add"))) {
                 Assert.Equal(new[] { Today + "0001", Today + "0001" }, new Form[] { f, o }.Select(x => Text(x, "lblNo")));
+            }
+        }
+
+        [Fact]
+        public void ReceiptList_ShowsTheShopsLiveReceiptsOfItsType_OpensThem_AndIsRefreshedBySaves() {
+            int pid = Shop("S7E", 7141);
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var r = Open(new ProFrmInvoInStorage(2, "add"))) {
+                Save(f, pid, 2);
+                Save(f, pid, 1);
+                Save(r, pid, 1);
+                Click(f, "最后");
+                Ui.Call(f, "DeleteData", Ui.Get<int>(f, "inStorID"));
+            }
+            using (var list = new ProFrmSearchInStorage(1)) {
+                list.Show();
+                DataGridView dgv = Ui.Get<DataGridView>(list, "dgvInStorage");
+                Assert.Equal(new[] { Today + "0001" }, Column(dgv, "No"));
+                Assert.Equal(new[] { "供应S7E", "甲S7E" }, new[] { Column(dgv, "SupName").Single(), Column(dgv, "EmpName").Single() });
+
+                string shown = null;
+                Ui.Run(() => Ui.Call(list, "查看ToolStripButton_Click", null, EventArgs.Empty), w => shown = Text(w, "lblNo") + "/" + Column(Lines(w), "Count").Single());
+                Assert.Equal(Today + "0001/2", shown);
+                List<string> saved = null;
+                Ui.Run(() => Ui.Call(list, "新建ToolStripButton_Click", null, EventArgs.Empty), w => {
+                    Pick(w, "cbxID", 0);
+                    saved = Save(w, pid, 6);
+                });
+                Assert.Equal(new[] { "保存成功！" }, saved);
+                Assert.Equal(new[] { Today + "0003", Today + "0001" }, Column(dgv, "No"));
+            }
+            using (var list = new ProFrmSearchOutStorage(3)) {
+                list.Show();
+                Assert.Empty(Ui.Get<DataGridView>(list, "dgvOutStorage").Rows);
+            }
+        }
+
+        [Fact]
+        public void GoToNumber_ShowsThatSlipOfTheFormsType_AndTheButtonsThenActOnIt() {
+            int pid = Shop("S7F", 7151);
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var r = Open(new ProFrmInvoInStorage(2, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(1, "add"))) {
+                Save(f, pid, 1);
+                Save(f, pid, 2);
+                Save(r, pid, 9);
+                Save(o, pid, 3);
+                Func<Form, string, List<string>> goTo = (slip, no) => {
+                    List<string> said = null;
+                    Ui.Run(() => Ui.Call(slip, "转到ToolStripButton_Click", null, EventArgs.Empty), w => {
+                        Ui.Get<TextBox>(w, "txtNo").Text = no;
+                        said = Ui.Run(() => Ui.Call(w, "btnOK_Click", null, EventArgs.Empty));
+                    });
+                    return said;
+                };
+                Assert.Empty(goTo(f, Today + "0001"));
+                Assert.Equal(new[] { Today + "0001", "1" }, new[] { Text(f, "lblNo"), Column(Lines(f), "Count").Single() });
+                Click(f, "下条");
+                Assert.Equal(new[] { Today + "0002", "2" }, new[] { Text(f, "lblNo"), Column(Lines(f), "Count").Single() });
+                Assert.Equal(new[] { "没有找到该单据！" }, goTo(f, Today + "0009"));
+
+                Ui.Call(o, "新建ToolStripButton_Click", null, EventArgs.Empty);
+                goTo(o, Today + "0001");
+                Assert.Equal(new[] { Today + "0001", "3", "已经是最后一条记录了！！" }, new[] { Text(o, "lblNo"), Column(Lines(o), "Count").Single(), Click(o, "下条").Single() });
+            }
+        }
+
+        [Fact]
+        public void StockList_ShowsTheShopsStock_AndAProductsLiveMovements() {
+            int pid = Shop("S7G", 7161);
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(2, "add"))) {
+                Save(f, pid, 7);
+                Save(f, pid, 5);
+                Ui.Call(f, "DeleteData", db.ProGetInStorageMaxId() - 1);
+                Save(o, pid, 3);
+            }
+            using (var stock = new ProFrmInvoStock()) {
+                stock.Show();
+                DataGridView dgv = Ui.Get<DataGridView>(stock, "dgvProduct");
+                Assert.Equal(new[] { "洗发水S7G", "4", "供应S7G" }, new[] { "ProName", "Count", "SupName" }.Select(c => Column(dgv, c).Single()));
+                string[] movements = null;
+                Ui.Run(() => Ui.Call(stock, "dgvProduct_DoubleClick", null, EventArgs.Empty), w => movements = new[] { "dgvIn", "dgvOut" }.SelectMany(g => {
+                    DataGridView m = Ui.Get<DataGridView>(w, g);
+                    return m.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[g + "Type"].FormattedValue + " " + r.Cells[g + "Count"].FormattedValue);
+                }).ToArray());
+                Assert.Equal(new[] { "采购入库 7", "领用出库 3" }, movements);
+            }
+        }
+
+        [Fact]
+        public void StockTake_ComparesMovementsSinceTheShopsLastTakeWithStock_LeavingVoidedSlipsOut() {
+            int pid = Shop("S7H", 7171);
+            DateTime before = DateTime.Now.AddMinutes(-5);
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(1, "add"))) {
+                Save(f, pid, 5, before);
+                Save(f, pid, 3, before);
+                Ui.Call(f, "DeleteData", db.ProGetInStorageMaxId() - 1);
+                Save(o, pid, 2, before);
+            }
+            Func<string[]> take = () => {
+                using (var st = new ProFrmInvoStocking()) {
+                    st.Show();
+                    Ui.Get<DateTimePicker>(st, "dtpCurrentDate").Value = DateTime.Now.AddMinutes(5);
+                    Click(st, "盘点");
+                    DataGridView dgv = Ui.Get<DataGridView>(st, "dgvStocking");
+                    Assert.True((bool)Ui.Call(st, "SaveData"));
+                    return new[] { Column(dgv, "Count").Single(), Column(dgv, "StockingCount").Single() };
+                }
+            };
+            Assert.Equal(new[] { "3", "0" }, take());
+
+            Assert.True(db.ProAddStocking(new InvoStocking { ShopCodeNo = "S7H2", CreatDate = DateTime.Now }));
+            using (var f = Open(new ProFrmInvoInStorage(1, "add"))) {
+                Save(f, pid, 4, DateTime.Now.AddMinutes(2));
+            }
+            InvoProduct product = db.ProGetProductModel(pid);
+            product.Count += 1;
+            db.ProUpdateProduct(product);
+            // last take's stock 3 + its result 0 + received 4 - stock 8 - issued 0
+            Assert.Equal(new[] { "8", "-1" }, take());
+
+            using (var list = new ProFrmSearchStocking()) {
+                list.Show();
+                DataGridView takes = Ui.Get<DataGridView>(list, "dgvStocking");
+                Assert.Equal(new[] { "tester", "tester" }, Column(takes, "Creater"));
+                // The first take's lines (choosing another row rebinds them, which Mono's grid can't do here).
+                Assert.Equal(new[] { "洗发水S7H", "3", "0" }, new[] { "ProName", "Count", "StockingCount" }.Select(c => Column(Ui.Get<DataGridView>(list, "dgvStockingItem"), c).Single()));
+            }
+        }
+
+        [Fact]
+        public void ProductCatalogue_AddsAndEditsInTheCategory_TogglesState_FiltersAndExports() {
+            Shop("S7I", 7181);
+            DbOperBas.sdb = new DbAccessBas();
+            using (var cat = new ProFrmInvoSuppProduct()) {
+                cat.Show();
+                TreeView tv = Ui.Get<TreeView>(cat, "tvBaseInfoType");
+                DataGridView dgv = Ui.Get<DataGridView>(cat, "dgvSuppProduct");
+                Assert.Equal("产品分类/洗护", tv.Nodes[0].Text + "/" + tv.Nodes[0].Nodes[0].Text);
+                Ui.Call(cat, "tvBaseInfoType_NodeMouseClick", tv, new TreeNodeMouseClickEventArgs(tv.Nodes[0].Nodes[0], MouseButtons.Left, 1, 0, 0));
+                Func<string, Action<Form>, List<string>> dialog = (button, fill) => {
+                    List<string> said = null;
+                    Click(cat, button, w => { fill(w); said = Ui.Run(() => Ui.Call(w, "btnSave_Click", null, EventArgs.Empty)); });
+                    return said;
+                };
+                Assert.Equal(new[] { "保存成功！" }, dialog("新增", w => { Ui.Get<TextBox>(w, "txtName").Text = "护发素S7I"; Ui.Get<TextBox>(w, "txtRetailPrice").Text = "6.5"; }));
+                Assert.Equal(new[] { "该产品已存在！" }, dialog("新增", w => Ui.Get<TextBox>(w, "txtName").Text = "洗发水S7I"));
+                Assert.Equal(new[] { "洗发水S7I", "护发素S7I" }, Column(dgv, "ProName"));
+                dgv.CurrentCell = dgv.Rows[1].Cells["SupCode"];
+                Assert.Equal(new[] { "保存成功！" }, dialog("修改", w => Ui.Get<TextBox>(w, "txtStandard").Text = "500ml"));
+                InvoSuppProduct added = db.ProGetSuppProductModel(db.ProGetSuppProductMaxId() - 1);
+                Assert.Equal(new object[] { "护发素S7I", "500ml", 6.5m, "S7IT", "S7IU", 1 }, new object[] { added.Name, added.Standard, added.RetailPrice, added.TypeCode, added.UnitCode, added.State });
+
+                dgv.CurrentCell = dgv.Rows[1].Cells["SupCode"];
+                Click(cat, "停用");
+                Click(cat, "停用");
+                dgv.CurrentCell = dgv.Rows[0].Cells["SupCode"];
+                dgv.CurrentCell = dgv.Rows[1].Cells["SupCode"];
+                Assert.Equal(new object[] { "停用", 1 }, new object[] { Ui.Get<ToolStripButton>(cat, "停用ToolStripButton").Text, db.ProGetSuppProductModel(added.PID).State });
+
+                string file = Path.GetTempFileName();
+                ProExcel.DataToExcel(dgv, file);
+                string[] exported = File.ReadAllLines(file);
+                File.Delete(file);
+                Assert.Equal(new[] { "编码", "名称" }, exported[0].Split('\t').Take(2));
+                Assert.Equal(3, exported.Length);
+                Assert.Contains("护发素S7I", exported[2].Split('\t'));
+
+                Click(cat, "过滤", w => { Ui.Call(w, "ProFrmInvoSuppProductFilter_Load", null, EventArgs.Empty); Ui.Get<TextBox>(w, "txtName").Text = "护发"; Ui.Call(w, "btnOK_Click", null, EventArgs.Empty); });
+                Assert.Equal(new[] { "护发素S7I" }, Column(dgv, "ProName"));
+            }
+        }
+
+        [Fact]
+        public void Suppliers_AreAddedEditedAndSuspended_AndANameIsUsedOnce() {
+            Shop("S7J", 7191);
+            using (var f = new ProFrmInvoSupplier()) {
+                f.Show();
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgvSupplier");
+                Click(f, "新增");
+                Ui.Get<TextBox>(f, "txtName").Text = "新供应S7J";
+                Ui.Get<TextBox>(f, "txtTel").Text = "5551234";
+                Assert.Equal(new[] { "保存成功！" }, Click(f, "保存"));
+                Click(f, "新增");
+                Ui.Get<TextBox>(f, "txtName").Text = "新供应S7J";
+                Assert.Equal(new[] { "该供应商已存在！" }, Click(f, "保存"));
+
+                dgv.CurrentCell = dgv.Rows[1].Cells["SupCode"];
+                Assert.Equal("5551234", Text(f, "txtTel"));
+                Ui.Get<CheckBox>(f, "chkSuspend").Checked = false;
+                Assert.Equal(new[] { "保存成功！" }, Click(f, "保存"));
+                Assert.Equal(new[] { "启用", "停用" }, Column(dgv, "Suspend"));
+                DataRow inUse = db.ProGetSupplierList("Suspend=1 and ShopCodeNo='S7J'").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("供应S7J", inUse["Name"]);
+            }
+        }
+
+        [Fact]
+        public void MainMenuProductLines_ListTheShopsLiveReceiptAndIssueLinesOfTheChosenDates() {
+            int pid = Shop("S7K", 7201);
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(3, "add"))) {
+                Save(f, pid, 1, DateTime.Now.AddMonths(-2));
+                Save(f, pid, 2);
+                Ui.Call(f, "DeleteData", db.ProGetInStorageMaxId() - 1);
+                Save(f, pid, 6);
+                Save(o, pid, 3);
+            }
+            using (var menu = new ProMainFrm()) {
+                string[] lines = null;
+                Ui.Run(() => Ui.Call(menu, "产品入库信息ToolStripMenuItem_Click", null, EventArgs.Empty), w => lines = Column(Ui.Get<DataGridView>(w, "dgvInStorage"), "dgvInStorageCount"));
+                Assert.Equal(new[] { "6" }, lines);
+                Ui.Run(() => Ui.Call(menu, "产品出库信息ToolStripMenuItem_Click", null, EventArgs.Empty), w => {
+                    DataGridView dgv = Ui.Get<DataGridView>(w, "dgvOutStorage");
+                    lines = new[] { Column(dgv, "dgvOutStorageType").Single(), Column(dgv, "dgvOutStorageName").Single(), Column(dgv, "dgvOutStorageCount").Single() };
+                });
+                Assert.Equal(new[] { "退货供应商", "洗发水S7K", "3" }, lines);
             }
         }
     }
