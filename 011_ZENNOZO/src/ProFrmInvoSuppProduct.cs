@@ -651,7 +651,7 @@ namespace ZENNOZO
             this.TypeCode.ReadOnly = true;
             this.TypeCode.Visible = false;
             this.ShopCodeNo.DataPropertyName = "ShopCodeNo";
-            this.ShopCodeNo.HeaderText = "商品编码";
+            this.ShopCodeNo.HeaderText = "商店编码";
             this.ShopCodeNo.Name = "ShopCodeNo";
             this.ShopCodeNo.ReadOnly = true;
             this.UnitCode.DataPropertyName = "UnitCode";

@@ -70,7 +70,12 @@ namespace ZENNOZO.Tests {
         [Fact]
         public void PurchaseReceipt_SavedPostsStock_AndBrowsingShowsTheStoredStaffAndLine() {
             int pid = Shop("S7A", 7101);
+            DbOperBas.sdb = new DbAccessBas();
             using (var f = Open(new ProFrmInvoInStorage(1, "add"))) {
+                // A click on the code cell opens the supplier's products; a double-click picks one.
+                var click = new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Ui.Run(() => Ui.Call(f, "dgvInStorageItem_CellMouseClick", null, click), w => Ui.Call(w, "dgvSuppProduct_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
+                Assert.Equal(new object[] { "洗发水S7A", 1, "2.50" }, new[] { "SupName", "Count", "CostPrice" }.Select(c => Lines(f).CurrentRow.Cells[c].Value));
                 Assert.Equal(new[] { "保存成功！" }, Save(f, pid, 5));
                 Assert.Equal(5, Stock(pid));
                 Pick(f, "cbxCode", 1);
