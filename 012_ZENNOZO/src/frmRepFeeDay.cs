@@ -48,7 +48,7 @@ namespace ZENNOZO
 
         private void InitData()
         {
-            string str = DateTime.Now.ToShortDateString();
+            string str = DateTime.Now.ToString("yyyy-MM-dd");
             DataSet ds = new DataSet();
             // pt_systemshop drives the left joins, so the shop still gets one row when the cashier
             // has no orders or card income today. Totals with no matching rows come back NULL
