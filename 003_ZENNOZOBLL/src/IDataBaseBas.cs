@@ -22,5 +22,20 @@ namespace ZENNOZO
         bool DeleteSerItem(int ItemID);
         bool SaveWAllList(DataTable dt, string strWhere);
         bool UpdateItemPrice(SystemItemPrice model);
+        bool BaseInfoExists(string Code);
+        bool AddBaseInfo(SystemBaseInfo model);
+        bool UpdateBaseInfo(SystemBaseInfo model);
+        bool ExistsSerItemName(string name, string shopCodeNo);
+        bool AddSerItem(SystemServiceItem model);
+        bool UpdateSerItem(SystemServiceItem model);
+        bool PriceTypeExists(string TypeName);
+        bool AddPriceType(SystemPriceType model);
+        bool UpdatePriceType(SystemPriceType model);
+        bool DeletePriceType(string TypeName);
+        bool ExistsShop(string ShopCodeNo);
+        bool AddShop(SystemShop model);
+        bool UpdateShop(SystemShop model);
+        SystemShop GetShopModel(string ShopCodeNo);
+        void Updatedatas(string sqlstr, params MySql.Data.MySqlClient.MySqlParameter[] cmdParms);
     }
 }

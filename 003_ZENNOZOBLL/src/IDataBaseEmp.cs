@@ -34,6 +34,7 @@ namespace ZENNOZO
         bool AddSalaryCategory(ZENNOZO.Model.EmpSalaryCategory model);
         bool Add_EmpSalary(ZENNOZO.Model.EmpSalary model);
         bool DeletedalSalaryCategory(string where);
+        bool DeletedalSalaryCategoryBySalaryID(string SalaryID);
         bool UpdateEmpCardTake(ZENNOZO.Model.EmpCardTakeOff model);
         bool UpdateEmprolecardtakeoff(ZENNOZO.Model.Emprolecardtakeoff model);
         bool UpdateEmpsalarydtitemtakeoff(ZENNOZO.Model.Empsalarydtitemtakeoff model);
@@ -47,5 +48,23 @@ namespace ZENNOZO
         int Month(int month, string shopCodeNo);
         int WageSettingdalGetAllListByShopCode(string where, string ShopCode);
         int Year(int year, string shopCodeNo);
+        bool Exists(string EmpNo);
+        bool AddEmp(ZENNOZO.Model.Employee model);
+        bool UpdateEmp(ZENNOZO.Model.Employee model);
+        bool DeleteEmp(string EmpNo);
+        DataSet EmpeducationGetList(string strWhere);
+        bool EmpeducationExists(string Education);
+        bool EmpeducationAdd(ZENNOZO.Model.EmpEducation model);
+        bool ExistsItemName(string Item, string shopcodeno);
+        bool AddEmpSalary(ZENNOZO.Model.EmpSalaryItem model);
+        bool UpdateEmpSalary(ZENNOZO.Model.EmpSalaryItem model);
+        bool DeleteCardTake(int Item);
+        ZENNOZO.Model.EmpSalaryItem GetEmpSalaryModel(int Item);
+        bool AddHandinfo(ZENNOZO.Model.Handinfo handinfo);
+        bool UpdateHandinfo(ZENNOZO.Model.Handinfo handinfo);
+        bool DeleteHandinfo(int HandID);
+        ZENNOZO.Model.Handinfo GetHandinfoModel(int HandID);
+        DataSet GetListHandinfo(string strWhere);
+        DataSet WageSettingdalGetList(string strWhere);
     }
 }

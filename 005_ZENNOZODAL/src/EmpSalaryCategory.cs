@@ -63,9 +63,25 @@ namespace ZENNOZO.DAL {
         }
 
         /// <summary>
-        /// 删除一条工资记录的全部明细。工资结算保存时传入的是 SalaryID(先删除再添加)
+        /// 删除满足条件的明细(strWhere 为调用方拼好的条件)
         /// </summary>
-        public bool Delete(string SalaryID) {
+        public bool Delete(string strWhere) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete from pt_empsalarycategory ");
+            strSql.Append(" where " + strWhere);
+
+            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString());
+            if (rows > 0) {
+                return true;
+            } else {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 根据SalaryID删除数据:一条工资记录的全部明细
+        /// </summary>
+        public bool DeletedalSalaryCategoryBySalaryID(string SalaryID) {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from pt_empsalarycategory ");
             strSql.Append(" where SalaryID=@SalaryID ");
@@ -79,13 +95,6 @@ namespace ZENNOZO.DAL {
             } else {
                 return false;
             }
-        }
-
-        /// <summary>
-        /// 根据SalaryID删除数据
-        /// </summary>
-        public bool DeletedalSalaryCategoryBySalaryID(string SalaryID) {
-            return Delete(SalaryID);
         }
 
         /// <summary>

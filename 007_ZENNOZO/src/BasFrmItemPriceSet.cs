@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DataBaseInterface;
 using ZENNOZO.Model;
-using ZENNOZO.COMMON;
-using DBOper;
 
 namespace ZENNOZO
 {

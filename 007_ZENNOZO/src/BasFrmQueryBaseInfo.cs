@@ -21,18 +21,18 @@ namespace ZENNOZO
             key = ebik;
             string key2 = "";
             // Maps some keys to a longer window title; other keys show their own name.
-            switch (ebik.ToString()) 
+            switch (ebik) 
             { 
-                case "部门":
+                case eBaseInfokey.部门:
                     key2 = "部门设置";
                     break;
-                case "职务":
+                case eBaseInfokey.职务:
                     key2 = "职务设置";
                     break;
-                case"产品项目分类":
+                case eBaseInfokey.产品项目分类:
                     key2 = "进货产品分类";
                     break;
-                case "服务项目分类":
+                case eBaseInfokey.服务项目分类:
                     key2 = "服务信息分类";
                     break;
                 default:

@@ -227,7 +227,7 @@ namespace ZENNOZO
             {
                 DataGridViewRow dgr = GVSerItem.SelectedRows[0];
                 DbOperBas.sdb.DeleteSerItem((int)dgr.Cells[0].Value);
-                dataGridViewInit("ParentCode = '" + sbi.ParentCode + "' and ShopCodeNo='" + BasPubAtts.shopCodeNo + "'");
+                dataGridViewInit("ParentCode = '" + sbi.Code + "' and ShopCodeNo='" + BasPubAtts.shopCodeNo + "'");
             }
             catch (Exception ex)
             {

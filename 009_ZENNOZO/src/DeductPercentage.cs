@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using ZENNOZO.Model;
 using ZENNOZO.Properties;
-using ZENNOZO.COMMON;
 
 namespace ZENNOZO
 {

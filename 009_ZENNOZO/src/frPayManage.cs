@@ -1,5 +1,4 @@
 using ZENNOZO.BLL;
-using ZENNOZO.COMMON;
 using ZENNOZO.DBUtility;
 using ZENNOZO.Model;
 using System;
@@ -551,7 +550,7 @@ namespace ZENNOZO
                         }
 
                         //通过机构编号 在不离职情况获得所有员工
-                        List<Employee> list = DbOperEmp.sdb.ListEmployee("Is_Delete=0 and IsActive <>2  and ShopCodeNo='" + ShopCodeNo + "' ");
+                        List<ZENNOZO.Model.Employee> list = DbOperEmp.sdb.ListEmployee("Is_Delete=0 and IsActive <>2  and ShopCodeNo='" + ShopCodeNo + "' ");
                         int zongj = 0;
                         for (int i1 = 0; i1 < list.Count; i1++)
                         {
@@ -645,7 +644,7 @@ namespace ZENNOZO
                     if (empSalaryCategoryList != null && empSalaryCategoryList.Count > 0)
                     {
                         //先删除 在添加
-                        DbOperEmp.sdb.DeletedalSalaryCategory(salaryId + "");
+                        DbOperEmp.sdb.DeletedalSalaryCategoryBySalaryID(salaryId + "");
 
                     }
 
@@ -694,7 +693,7 @@ namespace ZENNOZO
                         if (empSalaryCategoryList != null && empSalaryCategoryList.Count > 0)
                         {
                             //先删除 在添加
-                            DbOperEmp.sdb.DeletedalSalaryCategory(salaryId + "");
+                            DbOperEmp.sdb.DeletedalSalaryCategoryBySalaryID(salaryId + "");
 
                         }
 

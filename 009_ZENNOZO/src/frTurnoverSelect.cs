@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using ZENNOZO.BLL;
-using ZENNOZO.COMMON;
 using ZENNOZO.Model;
 using ZENNOZO.DBUtility;
 using System.Linq;
-using DataBaseInterface;
-using DBOper;
 
 namespace ZENNOZO
 {
@@ -101,8 +98,8 @@ namespace ZENNOZO
         {
             StringBuilder sb = new StringBuilder();
            // Only the date part is kept. Each query appends its own time of day to these strings.
-           string  startDT = dtpStartDate.Value.ToShortDateString();
-           string  endDT = dtpEndDate.Value.ToShortDateString();
+           string  startDT = dtpStartDate.Value.ToString("yyyy-MM-dd");
+           string  endDT = dtpEndDate.Value.ToString("yyyy-MM-dd");
 
            if (!string.IsNullOrEmpty(txtOIdentity.Text))
            {
@@ -121,7 +118,7 @@ namespace ZENNOZO
                 // match that name within the date range.
                 List<OrderItemEmprakeOff> listOrEmprakeModels = DbOperOrd.sdb.GetModelListByShopCodeAndWhere(ShopCodeNo,
                     "EmpName like '%" + empName + "%' and    MakeDT >='" + startDT +
-                    " 00:00:00' and   MakeDT <='" + endDT + " 24:00:00'   ");
+                    " 00:00:00' and   MakeDT <='" + endDT + " 23:59:59'   ");
                 string strOrderItemID = "";
                 if (listOrEmprakeModels != null && listOrEmprakeModels.Count > 0)
                 {
@@ -142,7 +139,7 @@ namespace ZENNOZO
 
                 // lblDisCount is the commission (提成) total, summed from TakeOffMenoy for the
                 // matching staff.
-                string strwh = string.Concat("off.ShopCodeNo='" + ShopCodeNo + "' and off.empName  like '%", empName, "%' and  off.MakeDT >  '", startDT, " 00:00:00' and   off.MakeDT < '", endDT, " 24:00:00' ");
+                string strwh = string.Concat("off.ShopCodeNo='" + ShopCodeNo + "' and off.empName  like '%", empName, "%' and  off.MakeDT >  '", startDT, " 00:00:00' and   off.MakeDT < '", endDT, " 23:59:59' ");
                 List<OrderItemEmprakeOff> listOrEmprakeOffModels = DbOperOrd.sdb.GetModelListByIsBlance(strwh);
                 decimal decDisCount = 0;
                 for (int i = 0; i < listOrEmprakeOffModels.Count; i++)
@@ -155,7 +152,7 @@ namespace ZENNOZO
             {
                 // Without a staff name, commission is totalled over every staff record of the shop
                 // in the range.
-                string strwh = string.Concat("off.ShopCodeNo='" + ShopCodeNo + "'  and  off.MakeDT >  '", startDT, " 00:00:00' and   off.MakeDT < '", endDT, " 24:00:00' ");
+                string strwh = string.Concat("off.ShopCodeNo='" + ShopCodeNo + "'  and  off.MakeDT >  '", startDT, " 00:00:00' and   off.MakeDT < '", endDT, " 23:59:59' ");
                 List<OrderItemEmprakeOff> listOrEmprakeOffModels = DbOperOrd.sdb.GetModelListByIsBlance(strwh);
                 decimal decDisCount = 0;
                 for (int i = 0; i < listOrEmprakeOffModels.Count; i++)
@@ -185,7 +182,7 @@ namespace ZENNOZO
             // be complete before this call.
             dgvList.DataSource = DbOperOrd.sdb.GetOrderServiceListByEmpNameAndWhere(ShopCodeNo,
                 " OrderDate >='" + startDT +
-                " 00:00:00' and   OrderDate <='" + endDT + " 24:00:00'   " + sb.ToString());
+                " 00:00:00' and   OrderDate <='" + endDT + " 23:59:59'   " + sb.ToString());
 
             decimal decCount = 0;
             decimal decDisTotalPriceCount = 0;

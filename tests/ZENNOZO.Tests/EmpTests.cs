@@ -83,7 +83,7 @@ namespace ZENNOZO.Tests {
             Assert.True(db.AddSalaryCategory(new EmpSalaryCategory { SalaryID = id, Item = 1, ItemName = "餐补", Amount = 200m }));
             Assert.True(db.AddSalaryCategory(new EmpSalaryCategory { SalaryID = id + 50, Item = 1, ItemName = "餐补", Amount = 90m }));
             Assert.Equal(200m, Assert.Single(db.GetModelBYSalaryID(id + "")).Amount);
-            Assert.True(db.DeletedalSalaryCategory(id + ""));
+            Assert.True(db.DeletedalSalaryCategoryBySalaryID(id + ""));
             Assert.Empty(db.GetModelBYSalaryID(id + ""));
             Assert.Single(db.GetModelBYSalaryID((id + 50) + ""));
         }
