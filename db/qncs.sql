@@ -255,6 +255,16 @@ CREATE TABLE IF NOT EXISTS `pt_systemitemprice` (
   FOREIGN KEY (`ItemID`) REFERENCES `pt_systemserviceitem` (`ItemID`)
 ) DEFAULT CHARSET=utf8;
 
+-- The shop's advert pictures (BasFrmPictuManager).
+CREATE TABLE IF NOT EXISTS `pt_shoppicture` (
+  `PicID` INT NOT NULL AUTO_INCREMENT,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  `PicName` VARCHAR(100) NULL,
+  `Pic` MEDIUMBLOB NULL,
+  `MakeDT` DATETIME NULL,
+  PRIMARY KEY (`PicID`)
+) DEFAULT CHARSET=utf8;
+
 CREATE TABLE IF NOT EXISTS `pt_incomeexpinv` (
   `OID` INT NOT NULL AUTO_INCREMENT,
   `InvType` VARCHAR(100) NULL,
