@@ -323,8 +323,8 @@ namespace ZENNOZO
             //结束日期
             string eTime = this.CobMonth.Text.ToString();
             // The hire cutoff is the first day of the month after the selected one, written as
-            // text for comparison. 2014 with month 3 gives "2014-04", and 2014 with month 12 gives
-            // "2015-01". Only employees hired before the cutoff are listed.
+            // text for comparison. 2014 with month 3 gives "2014-04-01", and 2014 with month 12 gives
+            // "2015-01-01". Only employees hired before the cutoff are listed.
             if (eTime != "" && int.Parse(eTime) <= 12)
             {
                 int i = int.Parse(eTime) + 1;
@@ -344,12 +344,12 @@ namespace ZENNOZO
                 }
             }
 
-            string dateTime = sTime + "-" + eTime;
+            string dateTime = sTime + "-" + eTime + "-01";
 
-            // With no month chosen there is no cutoff, and "9999-12" lets every employee through.
+            // With no month chosen there is no cutoff, and "9999-12-01" lets every employee through.
             if (eTime == "")
             {
-                dateTime = "9999-12";
+                dateTime = "9999-12-01";
             }
             dt = iDB.GetEmpAndEmpSalary(" employee.ShopCodeNo='" + ShopCodeNo + "'and employee.adddate<'" + dateTime + "' and empsalary.`Year`=" + year + "  and  empsalary.`Month`=" + month + "");
             //获得设置方案
@@ -651,11 +651,12 @@ namespace ZENNOZO
                     //保存工资分类明细
                     if (ds != null && ds.Tables[0].Rows.Count > 0)
                     {
-                        // Each detail row takes its amount, item and name from the scheme row.
+                        // Each detail row takes its item and name from the scheme row and its amount
+                        // from the row's item column, as calculated (the employee's own amount first).
                         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                         {
                             EmpSalaryCategory item = new EmpSalaryCategory();
-                            item.Amount = Utils.ToDecimal(ds.Tables[0].Rows[i]["Amount"].ToString());
+                            item.Amount = Utils.ToDecimal(this.dgvSalaryShow.CurrentRow.Cells[ds.Tables[0].Rows[i]["ItemName"].ToString()].Value + "");
                             item.Item = Utils.ToInt32(ds.Tables[0].Rows[i]["Item"].ToString());
                             item.ItemName = ds.Tables[0].Rows[i]["ItemName"].ToString();
 
@@ -703,7 +704,7 @@ namespace ZENNOZO
                             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                             {
                                 EmpSalaryCategory item = new EmpSalaryCategory();
-                                item.Amount = Utils.ToDecimal(ds.Tables[0].Rows[i]["Amount"].ToString());
+                                item.Amount = Utils.ToDecimal(this.dgvSalaryShow.Rows[n].Cells[ds.Tables[0].Rows[i]["ItemName"].ToString()].Value + "");
                                 item.Item = Utils.ToInt32(ds.Tables[0].Rows[i]["Item"].ToString());
                                 item.ItemName = ds.Tables[0].Rows[i]["ItemName"].ToString();
 
@@ -836,11 +837,11 @@ namespace ZENNOZO
                 }
             }
 
-            string dateTime = sTime + "-" + eTime;
+            string dateTime = sTime + "-" + eTime + "-01";
 
             if (eTime == "")
             {
-                dateTime = "9999-12";
+                dateTime = "9999-12-01";
             }
             this.dgvSalaryShow.DataSource = iDB.GetEmpAndEmpSalary(" employee.ShopCodeNo='" + ShopCodeNo + "'and employee.adddate<'" + dateTime + "' and empsalary.`Year`=" + year + "  and  empsalary.`Month`=" + month + "");
         }
@@ -894,7 +895,7 @@ namespace ZENNOZO
                     DateTime dtStart = DateTime.Parse(dtEnd.ToString()).AddMonths(-1);
 
                     //查询订单的项目抽成
-                    string where = "off.ShopCodeNo='" + ShopCodeNo + "' and off.empNo='" + SqlEscape(empno) + "' and  off.MakeDT >  '" + dtStart + "' and   off.MakeDT < '" + dtEnd + "' ";
+                    string where = "off.ShopCodeNo='" + ShopCodeNo + "' and off.empNo='" + SqlEscape(empno) + "' and  off.MakeDT >  '" + dtStart.ToString("yyyy-MM-dd") + "' and   off.MakeDT < '" + dtEnd.Value.ToString("yyyy-MM-dd") + "' ";
                     //员工抽取信息
                     List<OrderItemEmprakeOff> listorderEmprakeOff = DbOperOrd.sdb.GetModelListByIsBlance(where);
                     decimal menoy = 0;
@@ -1086,7 +1087,7 @@ namespace ZENNOZO
                 DateTime dtStart = DateTime.Parse(dtEnd.ToString()).AddMonths(-1);
 
                 //查询订单的项目抽成
-                string where = "off.ShopCodeNo='" + ShopCodeNo + "' and off.empNo='" + SqlEscape(empno) + "' and  off.MakeDT >  '" + dtStart + "' and   off.MakeDT < '" + dtEnd + "' ";
+                string where = "off.ShopCodeNo='" + ShopCodeNo + "' and off.empNo='" + SqlEscape(empno) + "' and  off.MakeDT >  '" + dtStart.ToString("yyyy-MM-dd") + "' and   off.MakeDT < '" + dtEnd.Value.ToString("yyyy-MM-dd") + "' ";
                 //员工抽取信息
                 List<OrderItemEmprakeOff> listorderEmprakeOff = DbOperOrd.sdb.GetModelListByIsBlance(where);
                 decimal menoy = 0;
