@@ -271,9 +271,9 @@ namespace ZENNOZO
                 }
                 if (originalValue != "" && newValue != originalValue)        // 修改原值
                 {
-                    // The lookup filters on card and item only. The first row returned is the one
-                    // updated, and an empty list throws.
-                    List<SystemItemPrice> priceList = DbOperBas.sdb.GetItemPriceModelList(string.Format("CardId ={0} and ItemId={1}", curCardID, itemID));
+                    // The lookup filters on card, item and price type. The first row returned is the
+                    // one updated, and an empty list throws.
+                    List<SystemItemPrice> priceList = DbOperBas.sdb.GetItemPriceModelList(string.Format("CardId ={0} and ItemId={1} and TypeName='{2}'", curCardID, itemID, pirceTypeName.Replace("\\", "\\\\").Replace("'", "''")));
 
                     SystemItemPrice curModel = priceList[0];
 

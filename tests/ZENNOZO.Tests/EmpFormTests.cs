@@ -155,6 +155,48 @@ namespace ZENNOZO.Tests {
         }
 
         [Fact]
+        public void CardSaleCommissionIsEitherAPercentOrAFixedAmount() {
+            PubConstant.ShopCodeNo = "CR01";
+            DbOperBas.sdb.AddBaseInfo(new SystemBaseInfo { Code = "CR01_r", Name = "店长", BaseInfoTypeName = "职务", ShopCodeNo = "CR01" });
+            Sql("insert into pt_cardcategory(CategoryID,CategoryName,ShopCodeNo) values(94001,'储值卡','CR01')");
+            Sql("insert into pt_card(CardID,CategoryID,CardName,State,ShopCodeNo) values(94001,94001,'CR01金卡',1,'CR01')");
+            var f = new frCardRechargeSetting();
+            Ui.Run(() => f.Show());
+            DataGridView cards = Ui.Get<DataGridView>(f, "DgvDataBaseCardType");
+            Assert.Equal(1, cards.RowCount);
+            // Columns 3/4: fixed amount / percent for opening a card; 5/6 the same for a top-up.
+            Action<int, string> edit = (col, value) => {
+                cards.CurrentCell = cards.Rows[0].Cells[col];
+                Ui.Call(f, "DgvDataBaseCardType_CellClick", cards, new DataGridViewCellEventArgs(col, 0));
+                cards.Rows[0].Cells[col].Value = value;
+                Ui.Call(f, "DgvDataBaseCardType_CellEndEdit", cards, new DataGridViewCellEventArgs(col, 0));
+            };
+            Func<Emprolecardtakeoff> rate = () => emp.GetEmprolecardtakeoffByWhere("RoleCode='CR01_r' and CardID=94001 and ShopCodeNo='CR01'");
+            edit(4, "10");
+            Assert.Equal(10, rate().ActiveCardTOPercent);
+            edit(3, "30");
+            Assert.Equal(30, rate().ActiveCardTOFixed);
+            Assert.Equal(0, rate().ActiveCardTOPercent);
+            edit(6, "150");
+            Assert.Equal(0, rate().InjectCardTOPercent);
+            Assert.Single(emp.GetListEmprolecardtakeoff("ShopCodeNo='CR01'").Tables[0].Rows);
+            f.Dispose();
+
+            // An employee's own record: entering a percent clears the fixed amount, bad input becomes 0.
+            emp.Add(new EmpCardTakeOff { EmpNo = "CR01-1", ShopCodeNo = "CR01", CardID = 94001, CategoryID = 94001, ActiveCardTOFixed = 0, ActiveCardTOPercent = 0, InjectCardTOFixed = 5, InjectCardTOPercent = 0 });
+            int id = emp.GetMaxId() - 1;
+            var d = new DeductPercentage { EmpCardTakeOffID = id + "", CardName = "CR01金卡" };
+            Click(d, "DeductPercentage_Load");
+            Ui.Get<TextBox>(d, "InjectCardTOPercent").Text = "8";
+            Ui.Get<TextBox>(d, "ActiveCardTOFixed").Text = "x";
+            Click(d, "btnSave_Click");
+            EmpCardTakeOff own = emp.GetModelEmpCardTake(id);
+            Assert.Equal(8, own.InjectCardTOPercent);
+            Assert.Equal(0, own.InjectCardTOFixed);
+            Assert.Equal(0, own.ActiveCardTOFixed);
+        }
+
+        [Fact]
         public void PayrollIsSetUpOnFirstUseCalculatedSavedAndCarriedForward() {
             const string shop = "PM01";
             PubConstant.ShopCodeNo = shop;
