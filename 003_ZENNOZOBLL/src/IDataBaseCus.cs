@@ -8,6 +8,7 @@ namespace ZENNOZO
     public interface IDataBaseCus
     {
         Model.CustomerCard GetCustomerCardInfo(string CustomerCard, string shopCodeNo);
+        bool UpdateCustomerCard(Model.CustomerCard customer, string shopCodeNo);
         DataSet GetCustomerCard(string strWhere);
         void InsertCusCardBill(string Sql);
 

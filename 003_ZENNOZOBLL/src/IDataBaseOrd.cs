@@ -9,6 +9,7 @@ namespace ZENNOZO
     {
         bool AddOrderCust(ZENNOZO.Model.OrderCustomer model);
         ZENNOZO.Model.OrderCustomer GetOrderCustomerByOID(string OID);
+        bool DeleteByOID(int OID);
 
         bool AddOrder(ZENNOZO.Model.Order model);
         bool UpdateOrder(ZENNOZO.Model.Order model);
@@ -22,9 +23,11 @@ namespace ZENNOZO
         ZENNOZO.Model.OrderServiceItem GetModelOrderServiceItem(int OrderItemID);
         List<ZENNOZO.Model.OrderServiceItem> GetModelList(string strWhere);
         string GetMaxOrderServiceItemId();
+        bool DeleteListOrderServiceItem(string OrderItemIDlist);
 
         bool Addorderitememprakeoff(ZENNOZO.Model.OrderItemEmprakeOff model);
         List<ZENNOZO.Model.OrderItemEmprakeOff> GetModelListorderitememprakeoff(string strWhere);
+        bool DeleteListByOrderItemId(string IDlist);
         List<ZENNOZO.Model.OrderItemEmprakeOff> GetModelListByIsBlance(string strWhere);
         List<ZENNOZO.Model.OrderItemEmprakeOff> GetModelByOrderItemID(int OrderItemID);
         List<ZENNOZO.Model.OrderItemEmprakeOff> GetModelListByShopCodeAndWhere(string ShopCodeNo, string where);

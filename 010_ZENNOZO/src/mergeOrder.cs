@@ -4,12 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DBOper;
 using ZENNOZO.Model;
-using ZENNOZO.DataAccess;
-using DataBaseInterface;
 using System.Drawing.Printing;
-using QNOrder.Reports;
 using ZENNOZO.DBUtility;
 
 namespace ZENNOZO
@@ -78,9 +74,9 @@ namespace ZENNOZO
             // Candidates are this shop's orders that are unpaid, not merged, state 0 and not
             // voided. The order the form was opened for is excluded. The today option also limits
             // them to the current date.
-            string nowTime = DateTime.Now.ToShortDateString();
+            string nowTime = DateTime.Now.ToString("yyyy-MM-dd");
             if (cbtodayOrder.Checked)
-                UnMerge = DbOperOrd.sdb.GetModelListOrder(" shopcodeno='" + ShopCodeNo + "' and   IsBlance=0 and IsCombination=0 and State=0 and IsBlankOut=0   and OrderDate >='" + nowTime + " 00:00:00' and   OrderDate <='" + nowTime + " 24:00:00'  And OID!=  " + OrderID + "");
+                UnMerge = DbOperOrd.sdb.GetModelListOrder(" shopcodeno='" + ShopCodeNo + "' and   IsBlance=0 and IsCombination=0 and State=0 and IsBlankOut=0   and OrderDate >='" + nowTime + " 00:00:00' and   OrderDate <='" + nowTime + " 23:59:59'  And OID!=  " + OrderID + "");
             else
                 UnMerge = DbOperOrd.sdb.GetModelListOrder(" shopcodeno='" + ShopCodeNo + "' and   IsBlance=0 and   IsCombination=0 and State=0 and IsBlankOut=0    And OID!=  " + OrderID + "");
 
@@ -277,14 +273,14 @@ namespace ZENNOZO
                         {
                             myRow["_discount"] = Discount;
                             // In member mode the main order's card discount replaces each item's
-                            // own discount. Unit price times discount, e.g. 120 × 0.8 = 96,
+                            // own discount. Line total times discount, e.g. 120 × 0.8 = 96,
                             // becomes both the item's discounted total and its entry in
                             // OrderTottalPrice.
-                            myRow["_disTotalPrice"] = OrderService[j].Price * Discount;
-                            lsittest.Add(Utils.ToDecimal(OrderService[j].Price * Discount));
+                            myRow["_disTotalPrice"] = OrderService[j].TotalPrice * Discount;
+                            lsittest.Add(Utils.ToDecimal(OrderService[j].TotalPrice * Discount));
 
 
-                            OrderTottalPrice.Add(Utils.ToDecimal(OrderService[j].Price * Discount));
+                            OrderTottalPrice.Add(Utils.ToDecimal(OrderService[j].TotalPrice * Discount));
                         }
                         else
                         {
@@ -382,11 +378,11 @@ namespace ZENNOZO
                         if (cobCustType.Text.Contains("会员"))
                         {
                             myRow["_discount"] = Discount;
-                            myRow["_disTotalPrice"] = OrderService[j].Price * Discount;
-                            lsittest.Add(Utils.ToDecimal(OrderService[j].Price * Discount));
+                            myRow["_disTotalPrice"] = OrderService[j].TotalPrice * Discount;
+                            lsittest.Add(Utils.ToDecimal(OrderService[j].TotalPrice * Discount));
 
 
-                            OrderTottalPrice.Add(Utils.ToDecimal(OrderService[j].Price * Discount));
+                            OrderTottalPrice.Add(Utils.ToDecimal(OrderService[j].TotalPrice * Discount));
                         }
                         else
                         {
@@ -482,9 +478,9 @@ namespace ZENNOZO
                 order.IsBlankOut = 0;
                 order.IsBlance = 0;
                 order.ShopCodeNo = ShopCodeNo;
-                // IsCombination 1 marks this bill as the result of a merge, and each saved item is
-                // marked the same way.
-                order.IsCombination = 1;
+                // The merged bill itself stays IsCombination 0, as the cashier day report counts only
+                // such bills once settled; each saved item is marked IsCombination 1.
+                order.IsCombination = 0;
                 order.HandNo = "";
                 order.AddNo = this.txtAddNo.Text;
                 order.State = 0;
@@ -639,11 +635,10 @@ namespace ZENNOZO
                         }
                     }
                 }
-                // frc is used without a check here. Only the constructor that takes the cashier
-                // form sets it, so saving relies on that constructor.
-                this.frc._flag = false;
+                // frc is set only by the constructor that takes the cashier form.
+                if (frc != null) this.frc._flag = false;
                 System.Windows.Forms.MessageBox.Show("合并订单成功!");
-                frc.NewOrderId();//合单后新建订单
+                frc?.NewOrderId();//合单后新建订单
             }
             catch (Exception exp)
             {
