@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ZENNOZO.BLL;
-using ZENNOZO.BLL.SysManager;
 using ZENNOZO.Model;
-using DataBaseInterface;
-using DBOper;
 
 namespace ZENNOZO
 {
@@ -18,6 +15,7 @@ namespace ZENNOZO
         /// number series.
         /// </summary>
         private int flag = 0;//1、销售,2、领用,3、退货
+        internal int Flag { get { return flag; } }
         /// <summary>
         /// "add" starts a blank slip; "look" loads the slip in outStorID. Any other value only
         /// relabels and rebinds the lists.
@@ -89,6 +87,7 @@ namespace ZENNOZO
         /// </summary>
         public void Bind(string Ope, int OutStorID)
         {
+            ope = Ope; outStorID = OutStorID;
             // Only labels change here. The choice of party list and model field is made again in
             // BindCbxID and the save methods, so a new flag value must be added in all of them.
             if (flag == 1)
@@ -179,19 +178,18 @@ namespace ZENNOZO
                     dateTimeOutDate.Value = Convert.ToDateTime(model.OutDate);
                     if (flag == 1)
                     {
-                        cbxID.Text = model.CustomerCode.ToString();
+                        cbxID.SelectedValue = model.CustomerCode.ToString();
                     }
                     else if (flag == 2)
                     {
-                        cbxID.Text = model.UseNo.ToString();
+                        cbxID.SelectedValue = model.UseNo.ToString();
                     }
                     else if (flag == 3)
                     {
-                        // Suppliers are bound with SupID as the value, so the slip is matched by
-                        // value here. Customers and users are matched by text.
+                        // Every party and the handler are matched by the value bound to the list.
                         cbxID.SelectedValue = model.SupID.ToString();
                     }
-                    cbxCode.Text = model.EmpNo.ToString();
+                    cbxCode.SelectedValue = model.EmpNo.ToString();
                 }
             }
 
@@ -972,7 +970,7 @@ namespace ZENNOZO
             {
                 if (flag == 1)
                 {
-                    Customer CUS = iDBCus.GetCustomerInfo(cbxID.SelectedValue.ToString());//顾客
+                    ZENNOZO.Model.Customer CUS = iDBCus.GetCustomerInfo(cbxID.SelectedValue.ToString());//顾客
 
                     if (CUS != null)
                     {
@@ -981,7 +979,7 @@ namespace ZENNOZO
                 }
                 else if (flag == 2)
                 {
-                    Employee EMP = iDBEmp.GetEmpModel(cbxID.SelectedValue.ToString());//领用人
+                    ZENNOZO.Model.Employee EMP = iDBEmp.GetEmpModel(cbxID.SelectedValue.ToString());//领用人
 
                     if (EMP != null)
                     {
@@ -1011,7 +1009,7 @@ namespace ZENNOZO
             // employee before saving.
             if (cbxCode.Text.Trim().ToString() != "")
             {
-                Employee model = iDBEmp.GetEmpModel(cbxCode.SelectedValue.ToString());
+                ZENNOZO.Model.Employee model = iDBEmp.GetEmpModel(cbxCode.SelectedValue.ToString());
 
                 if (model != null)
                 {

@@ -1,7 +1,5 @@
 namespace ZENNOZO
 {
-    using DataBaseInterface;
-    using DBOper;
     using ZENNOZO.BLL;
     using ZENNOZO.DBUtility;
     using ZENNOZO.Model;
@@ -653,7 +651,7 @@ namespace ZENNOZO
             this.TypeCode.ReadOnly = true;
             this.TypeCode.Visible = false;
             this.ShopCodeNo.DataPropertyName = "ShopCodeNo";
-            this.ShopCodeNo.HeaderText = "商品编码";
+            this.ShopCodeNo.HeaderText = "商店编码";
             this.ShopCodeNo.Name = "ShopCodeNo";
             this.ShopCodeNo.ReadOnly = true;
             this.UnitCode.DataPropertyName = "UnitCode";
