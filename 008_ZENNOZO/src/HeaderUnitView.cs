@@ -11,9 +11,6 @@ namespace ZENNOZO
     /// </summary>
     public class HeaderUnitView : DataGridView
     {
-        private List<TreeNode> leaves = new List<TreeNode>();
-        private TreeView[] columnTreeView;
-
         public HeaderUnitView(IContainer container)
         {
             container.Add(this);
@@ -30,21 +27,9 @@ namespace ZENNOZO
         public int ColumnDeep { get; set; }
 
         /// <summary>
-        /// 表头结构,叶节点依次对应各列
+        /// 表头结构,叶节点依次对应各列(设计器先设这里、后加节点,所以画的时候才取叶节点)
         /// </summary>
-        public TreeView[] ColumnTreeView
-        {
-            get { return columnTreeView; }
-            set
-            {
-                columnTreeView = value;
-                leaves.Clear();
-                if (value != null && value.Length > 0)
-                {
-                    AddLeaves(value[0].Nodes);
-                }
-            }
-        }
+        public TreeView[] ColumnTreeView { get; set; }
 
         /// <summary>
         /// 需要合并相同值单元格的列名
@@ -56,7 +41,7 @@ namespace ZENNOZO
         /// </summary>
         public bool RefreshAtHscroll { get; set; }
 
-        private void AddLeaves(TreeNodeCollection nodes)
+        private static void AddLeaves(TreeNodeCollection nodes, List<TreeNode> leaves)
         {
             foreach (TreeNode node in nodes)
             {
@@ -66,16 +51,21 @@ namespace ZENNOZO
                 }
                 else
                 {
-                    AddLeaves(node.Nodes);
+                    AddLeaves(node.Nodes, leaves);
                 }
             }
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex == -1 && e.ColumnIndex >= 0 && ColumnDeep > 1 && e.ColumnIndex < leaves.Count)
+            List<TreeNode> leaves = new List<TreeNode>();
+            if (e.RowIndex == -1 && ColumnDeep > 1 && ColumnTreeView != null && ColumnTreeView.Length > 0)
             {
-                PaintHeader(e);
+                AddLeaves(ColumnTreeView[0].Nodes, leaves);
+            }
+            if (e.RowIndex == -1 && e.ColumnIndex >= 0 && e.ColumnIndex < leaves.Count)
+            {
+                PaintHeader(e, leaves);
                 e.Handled = true;
             }
             else if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && MergeColumnNames != null && MergeColumnNames.Contains(Columns[e.ColumnIndex].Name))
@@ -89,7 +79,7 @@ namespace ZENNOZO
         /// <summary>
         /// 画一列的表头:自上而下画各层父节点(文字居中于它横跨的各列),最后画叶节点占满余下的高度
         /// </summary>
-        private void PaintHeader(DataGridViewCellPaintingEventArgs e)
+        private void PaintHeader(DataGridViewCellPaintingEventArgs e, List<TreeNode> leaves)
         {
             Rectangle cell = e.CellBounds;
             Graphics g = e.Graphics;
