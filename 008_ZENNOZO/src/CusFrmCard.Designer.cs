@@ -315,7 +315,6 @@ namespace ZENNOZO
             this.tsbtnNum.Text = "新办次数卡";
             this.tsbtnNum.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.tsbtnNum.ToolTipText = "新办次数卡";
-            this.tsbtnNum.Visible = false;
             this.tsbtnNum.Click += new System.EventHandler(this.tsbtnNum_Click);
             // 
             // toolStripSeparator1
