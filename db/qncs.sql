@@ -319,6 +319,28 @@ CREATE TABLE IF NOT EXISTS `pt_sysmenuwithform` (
   PRIMARY KEY (`MenuID`)
 ) DEFAULT CHARSET=utf8;
 
+-- Which groups a user belongs to; a locked membership grants nothing (UserPubFuns.IsLegalVisitor).
+CREATE TABLE IF NOT EXISTS `pt_sysuserbelonggroup` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `UserAccount` VARCHAR(50) NULL,
+  `GroupNo` VARCHAR(100) NULL,
+  `IsLocked` TINYINT(1) NULL,
+  `ShopCodeNo` VARCHAR(100) NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+
+-- Login and logout records (UserPubFuns.InsertLog).
+CREATE TABLE IF NOT EXISTS `pt_syslog` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `UserAccount` VARCHAR(50) NULL,
+  `Operation` VARCHAR(50) NULL,
+  `Content` VARCHAR(200) NULL,
+  `Remark` VARCHAR(200) NULL,
+  `ShopCodeNo` VARCHAR(50) NULL,
+  `LogDate` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) DEFAULT CHARSET=utf8;
+
 -- ---------------------------------------------------------------- members and cards
 CREATE TABLE IF NOT EXISTS `pt_customer` (
   `CustomerCode` VARCHAR(50) NOT NULL,

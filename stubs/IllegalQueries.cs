@@ -42,6 +42,15 @@ namespace com.taltetra.www
             }
         }
 
+        /// <summary>
+        /// Registering the product (frmFreeToRegister): this copy can't be registered, so every
+        /// code is refused.
+        /// </summary>
+        public bool RegisterProduct(string shopCodeNo, string serialNo)
+        {
+            return false;
+        }
+
         private static ZENNOZO.INIFile Settings()
         {
             return new ZENNOZO.INIFile(Path.Combine(Application.StartupPath, "stubs.ini"));

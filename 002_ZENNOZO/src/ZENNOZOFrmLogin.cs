@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using ZENNOZO.DBUtility;
-using QNUser;
 using ZENNOZO.BLL;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -13,7 +12,6 @@ using System.Xml;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using Upgrade;
-using net.welnedex;
 namespace ZENNOZO
 {
     public class ZENNOZOFrmLogin : Form

@@ -91,7 +91,7 @@ namespace ZENNOZO
                 SysUsers model = new SysUsers();
                 model.UserAccount = acc;
                 model.TrueName = name;
-                model.Pwd = pwd;
+                model.Pwd = MD5Crypto.MD5(pwd);
                 model.DeptName = dept;
                 model.ShopCodeNo = this.shopCodeNO;
                 SysUsers user = model;

@@ -9,6 +9,8 @@ namespace ZENNOZO.BLL
         private readonly ZENNOZO.DAL.SysUsers _dalUser = new ZENNOZO.DAL.SysUsers();
         private readonly ZENNOZO.DAL.SysMenuWithForm _dalSysMenuWithForm = new ZENNOZO.DAL.SysMenuWithForm();
         private readonly ZENNOZO.DAL.SysGroupTable _dalGroup = new ZENNOZO.DAL.SysGroupTable();
+        private readonly ZENNOZO.DAL.SysUserBelongGroup _dalBelongGroup = new ZENNOZO.DAL.SysUserBelongGroup();
+        private readonly ZENNOZO.DAL.SysLog _dalLog = new ZENNOZO.DAL.SysLog();
 
         private static string EscapeSql(string value)
         {
@@ -141,6 +143,37 @@ namespace ZENNOZO.BLL
         public string GetGroupNo()
         {
             return _dalGroup.GetMaxGroupNo();
+        }
+
+        public bool InsertUserBelongGroup(ZENNOZO.Model.SysUserBelongGroup model)
+        {
+            return _dalBelongGroup.Add(model);
+        }
+
+        public bool DeleteUserBelongGroup(int id)
+        {
+            return _dalBelongGroup.Delete(id);
+        }
+
+        public DataSet GetUserBelongGroupList(string strWhere)
+        {
+            return _dalBelongGroup.GetList(strWhere);
+        }
+
+        /// <summary>
+        /// 用户所属的组是否有该窗口的权限
+        /// </summary>
+        public bool CheckUserRight(string userAccount, string shopCodeNo, string formName, string typeName)
+        {
+            return _dalBelongGroup.ExistsRight(userAccount, shopCodeNo, formName, typeName);
+        }
+
+        /// <summary>
+        /// 写操作日志(登录、退出)
+        /// </summary>
+        public bool InsertLog(string userAccount, string operation, string content, string remark, string shopCodeNo)
+        {
+            return _dalLog.Add(userAccount, operation, content, remark, shopCodeNo);
         }
     }
 }

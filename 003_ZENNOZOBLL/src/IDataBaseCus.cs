@@ -31,5 +31,9 @@ namespace ZENNOZO
         DataSet GetCustomerRecharge(string strWhere);
 
         DataTable GetEmpCardTakeOff(string fromDay, string endDay, string shopCodeNo);
+
+        DataSet GetSysGroupRighsList(string strWhere);
+        bool InsertSysGroupRighs(Model.SysGroupRights card);
+        bool DeleteSysGroupRighs(int CardID);
     }
 }
