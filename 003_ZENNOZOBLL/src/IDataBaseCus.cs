@@ -68,5 +68,9 @@ namespace ZENNOZO
         Model.CustomerStore GetCustomerStoreInfo(int StoreID);
 
         DataTable GetEmpCardTakeOff(string fromDay, string endDay, string shopCodeNo);
+
+        DataSet GetSysGroupRighsList(string strWhere);
+        bool InsertSysGroupRighs(Model.SysGroupRights card);
+        bool DeleteSysGroupRighs(int CardID);
     }
 }
