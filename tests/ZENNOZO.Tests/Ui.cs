@@ -57,7 +57,10 @@ namespace ZENNOZO.Tests {
 
         /// <summary>Calls a private or public instance method of a window.</summary>
         public static object Call(object target, string method, params object[] args) {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            MethodInfo m = null;
+            for (Type t = target.GetType(); m == null && t != null; t = t.BaseType) {
+                m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            }
             try {
                 return m.Invoke(target, args);
             } catch (TargetInvocationException e) {
