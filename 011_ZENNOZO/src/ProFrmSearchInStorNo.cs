@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using ZENNOZO.Model;
 
 namespace ZENNOZO
@@ -7,40 +5,25 @@ namespace ZENNOZO
     /// <summary>
     /// 按单号查找本店同类型的入库单,并在入库单窗口中显示
     /// </summary>
-    public partial class ProFrmSearchInStorNo : Form
+    public class ProFrmSearchInStorNo : ProFrmSearchStorNoBase
     {
-        IDataBasePro iDB;
         ProFrmInvoInStorage frmInvoInStorage;
 
         public ProFrmSearchInStorNo(ProFrmInvoInStorage FrmInvoInStorage)
         {
-            InitializeComponent();
+            this.Text = "转到入库单";
             frmInvoInStorage = FrmInvoInStorage;
-            DbOperPro.sdb = new BLL.DBAccessPro();
-            iDB = DbOperPro.sdb;
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected override bool ShowSlip(string no)
         {
-            string no = txtNo.Text.Trim().Replace("'", "''");
-            if (no == "")
-            {
-                MessageBox.Show("请输入单号！", "提示");
-                return;
-            }
             InvoInStorage m = iDB.ProGetInStorageModel(" No='" + no + "' and Type='" + frmInvoInStorage.Flag + "' and ShopCodeNo='" + ProCommonData.shopCodeNo + "' order by InStorID desc");
             if (m == null)
             {
-                MessageBox.Show("没有找到该单据！", "提示");
-                return;
+                return false;
             }
             frmInvoInStorage.Bind("look", m.InStorID);
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
+            return true;
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using ZENNOZO.Model;
 
 namespace ZENNOZO
@@ -7,40 +5,25 @@ namespace ZENNOZO
     /// <summary>
     /// 按单号查找本店同类型的出库单,并在出库单窗口中显示
     /// </summary>
-    public partial class ProFrmSearchOutStorNo : Form
+    public class ProFrmSearchOutStorNo : ProFrmSearchStorNoBase
     {
-        IDataBasePro iDB;
         ProFrmInvoOutStorage frmInvoOutStorage;
 
         public ProFrmSearchOutStorNo(ProFrmInvoOutStorage FrmInvoOutStorage)
         {
-            InitializeComponent();
+            this.Text = "转到出库单";
             frmInvoOutStorage = FrmInvoOutStorage;
-            DbOperPro.sdb = new BLL.DBAccessPro();
-            iDB = DbOperPro.sdb;
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected override bool ShowSlip(string no)
         {
-            string no = txtNo.Text.Trim().Replace("'", "''");
-            if (no == "")
-            {
-                MessageBox.Show("请输入单号！", "提示");
-                return;
-            }
             InvoOutStorage m = iDB.ProGetOutStorageModel(" No='" + no + "' and Type='" + frmInvoOutStorage.Flag + "' and ShopCodeNo='" + ProCommonData.shopCodeNo + "' order by OutStorID desc");
             if (m == null)
             {
-                MessageBox.Show("没有找到该单据！", "提示");
-                return;
+                return false;
             }
             frmInvoOutStorage.Bind("look", m.OutStorID);
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
+            return true;
         }
     }
 }

@@ -181,7 +181,7 @@ namespace ZENNOZO.Tests {
             }
             using (var list = new ProFrmSearchInStorage(1)) {
                 list.Show();
-                DataGridView dgv = Ui.Get<DataGridView>(list, "dgvInStorage");
+                DataGridView dgv = Ui.Get<DataGridView>(list, "dgvStorage");
                 Assert.Equal(new[] { Today + "0001" }, Column(dgv, "No"));
                 Assert.Equal(new[] { "供应S7E", "甲S7E" }, new[] { Column(dgv, "SupName").Single(), Column(dgv, "EmpName").Single() });
 
@@ -198,7 +198,7 @@ namespace ZENNOZO.Tests {
             }
             using (var list = new ProFrmSearchOutStorage(3)) {
                 list.Show();
-                Assert.Empty(Ui.Get<DataGridView>(list, "dgvOutStorage").Rows);
+                Assert.Empty(Ui.Get<DataGridView>(list, "dgvStorage").Rows);
             }
         }
 
@@ -377,11 +377,11 @@ namespace ZENNOZO.Tests {
             }
             using (var menu = new ProMainFrm()) {
                 string[] lines = null;
-                Ui.Run(() => Ui.Call(menu, "产品入库信息ToolStripMenuItem_Click", null, EventArgs.Empty), w => lines = Column(Ui.Get<DataGridView>(w, "dgvInStorage"), "dgvInStorageCount"));
+                Ui.Run(() => Ui.Call(menu, "产品入库信息ToolStripMenuItem_Click", null, EventArgs.Empty), w => lines = Column(Ui.Get<DataGridView>(w, "dgvStorage"), "dgvStorageCount"));
                 Assert.Equal(new[] { "6" }, lines);
                 Ui.Run(() => Ui.Call(menu, "产品出库信息ToolStripMenuItem_Click", null, EventArgs.Empty), w => {
-                    DataGridView dgv = Ui.Get<DataGridView>(w, "dgvOutStorage");
-                    lines = new[] { Column(dgv, "dgvOutStorageType").Single(), Column(dgv, "dgvOutStorageName").Single(), Column(dgv, "dgvOutStorageCount").Single() };
+                    DataGridView dgv = Ui.Get<DataGridView>(w, "dgvStorage");
+                    lines = new[] { Column(dgv, "dgvStorageType").Single(), Column(dgv, "dgvStorageName").Single(), Column(dgv, "dgvStorageCount").Single() };
                 });
                 Assert.Equal(new[] { "退货供应商", "洗发水S7K", "3" }, lines);
             }

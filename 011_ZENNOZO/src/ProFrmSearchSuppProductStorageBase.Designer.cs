@@ -1,6 +1,6 @@
 namespace ZENNOZO
 {
-    partial class ProFrmSearchSuppProductOutStorage
+    partial class ProFrmSearchSuppProductStorageBase
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -28,15 +28,15 @@ namespace ZENNOZO
         /// </summary>
         private void InitializeComponent()
         {
-            this.dgvOutStorage = new System.Windows.Forms.DataGridView();
-            this.dgvOutStorageNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageType = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageSupCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageCount = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStoragePrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvOutStorageTotalPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorage = new System.Windows.Forms.DataGridView();
+            this.dgvStorageNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageSupCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageCount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStoragePrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorageTotalPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel2 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.dtpStart = new System.Windows.Forms.DateTimePicker();
@@ -47,95 +47,93 @@ namespace ZENNOZO
             this.lblBottomPage = new System.Windows.Forms.Label();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.退出ToolStripButton = new System.Windows.Forms.ToolStripButton();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvOutStorage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStorage)).BeginInit();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // dgvOutStorage
+            // dgvStorage
             // 
-            this.dgvOutStorage.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvOutStorageNo,
-            this.dgvOutStorageDate,
-            this.dgvOutStorageType,
-            this.dgvOutStorageSupCode,
-            this.dgvOutStorageName,
-            this.dgvOutStorageCount,
-            this.dgvOutStoragePrice,
-            this.dgvOutStorageTotalPrice});
-            this.dgvOutStorage.AllowUserToAddRows = false;
-            this.dgvOutStorage.AllowUserToDeleteRows = false;
-            this.dgvOutStorage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvOutStorage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvOutStorage.Location = new System.Drawing.Point(0, 40);
-            this.dgvOutStorage.MultiSelect = false;
-            this.dgvOutStorage.Name = "dgvOutStorage";
-            this.dgvOutStorage.ReadOnly = true;
-            this.dgvOutStorage.RowHeadersVisible = false;
-            this.dgvOutStorage.RowTemplate.Height = 23;
-            this.dgvOutStorage.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvOutStorage.TabIndex = 1;
-            this.dgvOutStorage.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvOutStorage_CellFormatting);
+            this.dgvStorage.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvStorageNo,
+            this.dgvStorageDate,
+            this.dgvStorageType,
+            this.dgvStorageSupCode,
+            this.dgvStorageName,
+            this.dgvStorageCount,
+            this.dgvStoragePrice,
+            this.dgvStorageTotalPrice});
+            this.dgvStorage.AllowUserToAddRows = false;
+            this.dgvStorage.AllowUserToDeleteRows = false;
+            this.dgvStorage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvStorage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvStorage.Location = new System.Drawing.Point(0, 40);
+            this.dgvStorage.MultiSelect = false;
+            this.dgvStorage.Name = "dgvStorage";
+            this.dgvStorage.ReadOnly = true;
+            this.dgvStorage.RowHeadersVisible = false;
+            this.dgvStorage.RowTemplate.Height = 23;
+            this.dgvStorage.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvStorage.TabIndex = 1;
+            this.dgvStorage.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvStorage_CellFormatting);
             // 
-            // dgvOutStorageNo
+            // dgvStorageNo
             // 
-            this.dgvOutStorageNo.DataPropertyName = "No";
-            this.dgvOutStorageNo.HeaderText = "单号";
-            this.dgvOutStorageNo.Name = "dgvOutStorageNo";
-            this.dgvOutStorageNo.ReadOnly = true;
-            this.dgvOutStorageNo.Width = 120;
+            this.dgvStorageNo.DataPropertyName = "No";
+            this.dgvStorageNo.HeaderText = "单号";
+            this.dgvStorageNo.Name = "dgvStorageNo";
+            this.dgvStorageNo.ReadOnly = true;
+            this.dgvStorageNo.Width = 120;
             // 
-            // dgvOutStorageDate
+            // dgvStorageDate
             // 
-            this.dgvOutStorageDate.DataPropertyName = "OutDate";
-            this.dgvOutStorageDate.HeaderText = "日期";
-            this.dgvOutStorageDate.Name = "dgvOutStorageDate";
-            this.dgvOutStorageDate.ReadOnly = true;
-            this.dgvOutStorageDate.Width = 140;
+            this.dgvStorageDate.HeaderText = "日期";
+            this.dgvStorageDate.Name = "dgvStorageDate";
+            this.dgvStorageDate.ReadOnly = true;
+            this.dgvStorageDate.Width = 140;
             // 
-            // dgvOutStorageType
+            // dgvStorageType
             // 
-            this.dgvOutStorageType.DataPropertyName = "Type";
-            this.dgvOutStorageType.HeaderText = "类型";
-            this.dgvOutStorageType.Name = "dgvOutStorageType";
-            this.dgvOutStorageType.ReadOnly = true;
+            this.dgvStorageType.DataPropertyName = "Type";
+            this.dgvStorageType.HeaderText = "类型";
+            this.dgvStorageType.Name = "dgvStorageType";
+            this.dgvStorageType.ReadOnly = true;
             // 
-            // dgvOutStorageSupCode
+            // dgvStorageSupCode
             // 
-            this.dgvOutStorageSupCode.DataPropertyName = "SupCode";
-            this.dgvOutStorageSupCode.HeaderText = "编码";
-            this.dgvOutStorageSupCode.Name = "dgvOutStorageSupCode";
-            this.dgvOutStorageSupCode.ReadOnly = true;
+            this.dgvStorageSupCode.DataPropertyName = "SupCode";
+            this.dgvStorageSupCode.HeaderText = "编码";
+            this.dgvStorageSupCode.Name = "dgvStorageSupCode";
+            this.dgvStorageSupCode.ReadOnly = true;
             // 
-            // dgvOutStorageName
+            // dgvStorageName
             // 
-            this.dgvOutStorageName.DataPropertyName = "Name";
-            this.dgvOutStorageName.HeaderText = "名称";
-            this.dgvOutStorageName.Name = "dgvOutStorageName";
-            this.dgvOutStorageName.ReadOnly = true;
-            this.dgvOutStorageName.Width = 140;
+            this.dgvStorageName.DataPropertyName = "Name";
+            this.dgvStorageName.HeaderText = "名称";
+            this.dgvStorageName.Name = "dgvStorageName";
+            this.dgvStorageName.ReadOnly = true;
+            this.dgvStorageName.Width = 140;
             // 
-            // dgvOutStorageCount
+            // dgvStorageCount
             // 
-            this.dgvOutStorageCount.DataPropertyName = "Count";
-            this.dgvOutStorageCount.HeaderText = "数量";
-            this.dgvOutStorageCount.Name = "dgvOutStorageCount";
-            this.dgvOutStorageCount.ReadOnly = true;
+            this.dgvStorageCount.DataPropertyName = "Count";
+            this.dgvStorageCount.HeaderText = "数量";
+            this.dgvStorageCount.Name = "dgvStorageCount";
+            this.dgvStorageCount.ReadOnly = true;
             // 
-            // dgvOutStoragePrice
+            // dgvStoragePrice
             // 
-            this.dgvOutStoragePrice.DataPropertyName = "RetailPrice";
-            this.dgvOutStoragePrice.HeaderText = "单价";
-            this.dgvOutStoragePrice.Name = "dgvOutStoragePrice";
-            this.dgvOutStoragePrice.ReadOnly = true;
+            this.dgvStoragePrice.HeaderText = "单价";
+            this.dgvStoragePrice.Name = "dgvStoragePrice";
+            this.dgvStoragePrice.ReadOnly = true;
             // 
-            // dgvOutStorageTotalPrice
+            // dgvStorageTotalPrice
             // 
-            this.dgvOutStorageTotalPrice.DataPropertyName = "TotalPrice";
-            this.dgvOutStorageTotalPrice.HeaderText = "金额";
-            this.dgvOutStorageTotalPrice.Name = "dgvOutStorageTotalPrice";
-            this.dgvOutStorageTotalPrice.ReadOnly = true;
+            this.dgvStorageTotalPrice.DataPropertyName = "TotalPrice";
+            this.dgvStorageTotalPrice.HeaderText = "金额";
+            this.dgvStorageTotalPrice.Name = "dgvStorageTotalPrice";
+            this.dgvStorageTotalPrice.ReadOnly = true;
             // 
             // panel2
             // 
@@ -233,20 +231,19 @@ namespace ZENNOZO
             this.退出ToolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.退出ToolStripButton.Click += new System.EventHandler(this.退出ToolStripButton_Click);
             // 
-            // ProFrmSearchSuppProductOutStorage
+            // ProFrmSearchSuppProductStorageBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 560);
-            this.Controls.Add(this.dgvOutStorage);
+            this.Controls.Add(this.dgvStorage);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
-            this.Name = "ProFrmSearchSuppProductOutStorage";
+            this.Name = "ProFrmSearchSuppProductStorageBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "产品出库信息";
-            this.Load += new System.EventHandler(this.ProFrmSearchSuppProductOutStorage_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvOutStorage)).EndInit();
+            this.Load += new System.EventHandler(this.ProFrmSearchSuppProductStorageBase_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStorage)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.panel1.ResumeLayout(false);
@@ -260,15 +257,15 @@ namespace ZENNOZO
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dgvOutStorage;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageNo;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageType;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageSupCode;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageCount;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStoragePrice;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOutStorageTotalPrice;
+        private System.Windows.Forms.DataGridView dgvStorage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageSupCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageCount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStoragePrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvStorageTotalPrice;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DateTimePicker dtpStart;

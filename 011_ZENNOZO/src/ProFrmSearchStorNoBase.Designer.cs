@@ -1,6 +1,6 @@
 namespace ZENNOZO
 {
-    partial class ProFrmSearchInStorNo
+    partial class ProFrmSearchStorNoBase
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -70,7 +70,7 @@ namespace ZENNOZO
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // ProFrmSearchInStorNo
+            // ProFrmSearchStorNoBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -84,9 +84,8 @@ namespace ZENNOZO
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MinimizeBox = false;
             this.MaximizeBox = false;
-            this.Name = "ProFrmSearchInStorNo";
+            this.Name = "ProFrmSearchStorNoBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "转到入库单";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -1,6 +1,6 @@
 namespace ZENNOZO
 {
-    partial class ProFrmSearchInStorage
+    partial class ProFrmSearchStorageBase
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -28,12 +28,13 @@ namespace ZENNOZO
         /// </summary>
         private void InitializeComponent()
         {
-            this.dgvInStorage = new System.Windows.Forms.DataGridView();
-            this.InStorID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvStorage = new System.Windows.Forms.DataGridView();
+            this.StorID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.No = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.InDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.SupName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StorDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.CustomerName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UseName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SupName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EmpName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Creater = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -47,45 +48,45 @@ namespace ZENNOZO
             this.刷新ToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.退出ToolStripButton = new System.Windows.Forms.ToolStripButton();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvInStorage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStorage)).BeginInit();
             this.panel1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // dgvInStorage
+            // dgvStorage
             // 
-            this.dgvInStorage.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.InStorID,
+            this.dgvStorage.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.StorID,
             this.No,
-            this.InDate,
-            this.SupName,
+            this.StorDate,
             this.CustomerName,
+            this.UseName,
+            this.SupName,
             this.EmpName,
             this.Comment,
             this.Creater,
             this.Auditer});
-            this.dgvInStorage.AllowUserToAddRows = false;
-            this.dgvInStorage.AllowUserToDeleteRows = false;
-            this.dgvInStorage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvInStorage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvInStorage.Location = new System.Drawing.Point(0, 40);
-            this.dgvInStorage.MultiSelect = false;
-            this.dgvInStorage.Name = "dgvInStorage";
-            this.dgvInStorage.ReadOnly = true;
-            this.dgvInStorage.RowHeadersVisible = false;
-            this.dgvInStorage.RowTemplate.Height = 23;
-            this.dgvInStorage.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvInStorage.TabIndex = 1;
-            this.dgvInStorage.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvInStorage_CellDoubleClick);
-            this.dgvInStorage.SelectionChanged += new System.EventHandler(this.dgvInStorage_SelectionChanged);
+            this.dgvStorage.AllowUserToAddRows = false;
+            this.dgvStorage.AllowUserToDeleteRows = false;
+            this.dgvStorage.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvStorage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvStorage.Location = new System.Drawing.Point(0, 40);
+            this.dgvStorage.MultiSelect = false;
+            this.dgvStorage.Name = "dgvStorage";
+            this.dgvStorage.ReadOnly = true;
+            this.dgvStorage.RowHeadersVisible = false;
+            this.dgvStorage.RowTemplate.Height = 23;
+            this.dgvStorage.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvStorage.TabIndex = 1;
+            this.dgvStorage.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStorage_CellDoubleClick);
+            this.dgvStorage.SelectionChanged += new System.EventHandler(this.dgvStorage_SelectionChanged);
             // 
-            // InStorID
+            // StorID
             // 
-            this.InStorID.DataPropertyName = "InStorID";
-            this.InStorID.HeaderText = "单据主键";
-            this.InStorID.Name = "InStorID";
-            this.InStorID.ReadOnly = true;
-            this.InStorID.Visible = false;
+            this.StorID.HeaderText = "单据主键";
+            this.StorID.Name = "StorID";
+            this.StorID.ReadOnly = true;
+            this.StorID.Visible = false;
             // 
             // No
             // 
@@ -95,21 +96,12 @@ namespace ZENNOZO
             this.No.ReadOnly = true;
             this.No.Width = 120;
             // 
-            // InDate
+            // StorDate
             // 
-            this.InDate.DataPropertyName = "InDate";
-            this.InDate.HeaderText = "入库日期";
-            this.InDate.Name = "InDate";
-            this.InDate.ReadOnly = true;
-            this.InDate.Width = 140;
-            // 
-            // SupName
-            // 
-            this.SupName.DataPropertyName = "SupName";
-            this.SupName.HeaderText = "供货商";
-            this.SupName.Name = "SupName";
-            this.SupName.ReadOnly = true;
-            this.SupName.Width = 120;
+            this.StorDate.HeaderText = "日期";
+            this.StorDate.Name = "StorDate";
+            this.StorDate.ReadOnly = true;
+            this.StorDate.Width = 140;
             // 
             // CustomerName
             // 
@@ -118,6 +110,22 @@ namespace ZENNOZO
             this.CustomerName.Name = "CustomerName";
             this.CustomerName.ReadOnly = true;
             this.CustomerName.Width = 120;
+            // 
+            // UseName
+            // 
+            this.UseName.DataPropertyName = "UseName";
+            this.UseName.HeaderText = "领用人";
+            this.UseName.Name = "UseName";
+            this.UseName.ReadOnly = true;
+            this.UseName.Width = 120;
+            // 
+            // SupName
+            // 
+            this.SupName.DataPropertyName = "SupName";
+            this.SupName.HeaderText = "供应商";
+            this.SupName.Name = "SupName";
+            this.SupName.ReadOnly = true;
+            this.SupName.Width = 120;
             // 
             // EmpName
             // 
@@ -232,19 +240,18 @@ namespace ZENNOZO
             this.退出ToolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.退出ToolStripButton.Click += new System.EventHandler(this.退出ToolStripButton_Click);
             // 
-            // ProFrmSearchInStorage
+            // ProFrmSearchStorageBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 560);
-            this.Controls.Add(this.dgvInStorage);
+            this.Controls.Add(this.dgvStorage);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
-            this.Name = "ProFrmSearchInStorage";
+            this.Name = "ProFrmSearchStorageBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "入库单";
-            this.Load += new System.EventHandler(this.ProFrmSearchInStorage_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvInStorage)).EndInit();
+            this.Load += new System.EventHandler(this.ProFrmSearchStorageBase_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStorage)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -256,13 +263,14 @@ namespace ZENNOZO
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dgvInStorage;
-        private System.Windows.Forms.DataGridViewTextBoxColumn InStorID;
+        private System.Windows.Forms.DataGridView dgvStorage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StorID;
         private System.Windows.Forms.DataGridViewTextBoxColumn No;
-        private System.Windows.Forms.DataGridViewTextBoxColumn InDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SupName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CustomerName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn EmpName;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn StorDate;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn CustomerName;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn UseName;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn SupName;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn EmpName;
         private System.Windows.Forms.DataGridViewTextBoxColumn Comment;
         private System.Windows.Forms.DataGridViewTextBoxColumn Creater;
         private System.Windows.Forms.DataGridViewTextBoxColumn Auditer;
