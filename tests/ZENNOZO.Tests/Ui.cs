@@ -55,14 +55,18 @@ namespace ZENNOZO.Tests {
             return box.Text;
         }
 
-        /// <summary>Calls a private or public instance method of a window.</summary>
+        /// <summary>Calls a private or public instance method of a window (also one of a base form).</summary>
         public static object Call(object target, string method, params object[] args) {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            try {
-                return m.Invoke(target, args);
-            } catch (TargetInvocationException e) {
-                throw e.InnerException;
+            for (Type t = target.GetType(); t != null; t = t.BaseType) {
+                MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (m == null) continue;
+                try {
+                    return m.Invoke(target, args);
+                } catch (TargetInvocationException e) {
+                    throw e.InnerException;
+                }
             }
+            throw new MissingMethodException(target.GetType().Name, method);
         }
 
         /// <summary>Reads a private or public field of a window (a control, a table …).</summary>
