@@ -32,7 +32,6 @@ namespace ZENNOZO
         bool AddPriceType(SystemPriceType model);
         bool UpdatePriceType(SystemPriceType model);
         bool DeletePriceType(string TypeName);
-        bool ExistsShop(string ShopCodeNo);
         bool AddShop(SystemShop model);
         bool UpdateShop(SystemShop model);
         SystemShop GetShopModel(string ShopCodeNo);

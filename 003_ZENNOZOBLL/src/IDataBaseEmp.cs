@@ -33,7 +33,6 @@ namespace ZENNOZO
         bool AddEmprolecardtakeoff(ZENNOZO.Model.Emprolecardtakeoff model);
         bool AddSalaryCategory(ZENNOZO.Model.EmpSalaryCategory model);
         bool Add_EmpSalary(ZENNOZO.Model.EmpSalary model);
-        bool DeletedalSalaryCategory(string where);
         bool DeletedalSalaryCategoryBySalaryID(string SalaryID);
         bool UpdateEmpCardTake(ZENNOZO.Model.EmpCardTakeOff model);
         bool UpdateEmprolecardtakeoff(ZENNOZO.Model.Emprolecardtakeoff model);
