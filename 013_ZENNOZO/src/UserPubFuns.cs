@@ -8,14 +8,10 @@ namespace ZENNOZO
     public class UserPubFuns
     {
         /// <summary>
-        /// 店主都可以;员工要所属组的权限中有该窗体(名称与类型)。
+        /// 员工要所属组的权限中有该窗体(名称与类型);店主不经这里,调用处先判断 IsAdmin。
         /// </summary>
         public static bool IsLegalVisitor(string className, string controlName)
         {
-            if (PubConstant.IsAdmin == 1)
-            {
-                return true;
-            }
             return DbOperUser.sdb.CheckUserRight(PubConstant.UserAccount, PubConstant.ShopCodeNo, className, controlName);
         }
 
