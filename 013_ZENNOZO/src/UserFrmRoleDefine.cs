@@ -49,6 +49,14 @@ namespace ZENNOZO
             return iDBCus.GetSysGroupRighsList("GroupNo='" + groupNo + "' and ShopCodeNo='" + PubConstant.ShopCodeNo + "'").Tables[0];
         }
 
+        private void DeleteRights(string groupNo)
+        {
+            foreach (DataRow row in GetRights(groupNo).Rows)
+            {
+                iDBCus.DeleteSysGroupRighs(Convert.ToInt32(row["ID"]));
+            }
+        }
+
         /// <summary>
         /// 勾选所选组已有权限的菜单
         /// </summary>
@@ -94,10 +102,7 @@ namespace ZENNOZO
                 return;
             }
             string groupNo = lstGroup.SelectedValue.ToString();
-            foreach (DataRow row in GetRights(groupNo).Rows)
-            {
-                iDBCus.DeleteSysGroupRighs(Convert.ToInt32(row["ID"]));
-            }
+            DeleteRights(groupNo);
             iDB.DeleteGroupTable(groupNo);
             BindGroup();
         }
@@ -110,10 +115,7 @@ namespace ZENNOZO
                 return;
             }
             string groupNo = lstGroup.SelectedValue.ToString();
-            foreach (DataRow row in GetRights(groupNo).Rows)
-            {
-                iDBCus.DeleteSysGroupRighs(Convert.ToInt32(row["ID"]));
-            }
+            DeleteRights(groupNo);
             foreach (int i in clbMenu.CheckedIndices)
             {
                 SysGroupRights right = new SysGroupRights();
