@@ -22,13 +22,6 @@ namespace ZENNOZO.Tests {
         public StartTests() {
             TestDb.Use();
             testConnection = PubConstant.ConnectionString;
-            // As Program.Main does before the login.
-            DbOperBas.sdb = new DbAccessBas();
-            DbOperEmp.sdb = new DBAccessEmp();
-            DbOperOrd.sdb = new DBAccessOrd();
-            DbOperCus.sdb = new DBAccessCus();
-            DbOperPro.sdb = new DBAccessPro();
-            DbOperUser.sdb = users;
             // The sign-in stand-in reads stubs.ini beside the program (Application.StartupPath):
             // under the test runner that is the runner's folder, so the settings that point it at
             // the test database are written there.
