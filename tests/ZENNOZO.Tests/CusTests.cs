@@ -8,8 +8,8 @@ using M = ZENNOZO.Model;
 namespace ZENNOZO.Tests {
 
     public class CusTests {
-        // The forms read through the interface (DbOperCus.sdb = new BLL.DBAccessCus()); the
-        // windows that write cards and bills are not in the tree yet, so writes go to DBAccessCus.
+        // iDB: the interface the forms read through (DbOperCus.sdb = new BLL.DBAccessCus()); cus: the
+        // same object, for the rows a test sets up and the members the interface lacks.
         private readonly DBAccessCus cus = new DBAccessCus();
         private readonly IDataBaseCus iDB;
 

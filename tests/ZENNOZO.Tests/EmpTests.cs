@@ -8,8 +8,7 @@ namespace ZENNOZO.Tests {
 
     /// <summary>
     /// Staff and payroll through DBAccessEmp, called as the 009 forms call it (through IDataBaseEmp
-    /// where the forms do). GetEmpAndEmpSalary is left out: it joins pt_systembaseinfo, which another
-    /// branch brings.
+    /// where the forms do). GetEmpAndEmpSalary is tested through frPayManage (EmpFormTests).
     /// </summary>
     public class EmpTests {
         private readonly DBAccessEmp bll = new DBAccessEmp();

@@ -81,7 +81,7 @@ namespace ZENNOZO.Tests {
             foreach (DataRow r in db.ProGetInStorageItemRelationList(second).Rows) {
                 InvoProduct product = db.ProGetProductModel(Convert.ToInt32(r["PID"]));
                 int count = Convert.ToInt32(r["Count"]);
-                if (product.Count > count) {
+                if (product.Count >= count) {
                     product.Count -= count;
                     db.ProUpdateProduct(product);
                 }
