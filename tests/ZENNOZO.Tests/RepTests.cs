@@ -13,7 +13,7 @@ using ZENNOZO.Model;
 namespace ZENNOZO.Tests {
 
     public class RepTests {
-        private readonly IDataBaseOrd ord = new DBAccessOrd();
+        private readonly DBAccessOrd ord = new DBAccessOrd();
         private readonly DBAccessCus cus = new DBAccessCus();
         // 11 June has nothing in it.
         private static readonly DateTime D1 = new DateTime(2031, 6, 10, 9, 30, 0), D3 = new DateTime(2031, 6, 12, 18, 0, 0);
@@ -40,7 +40,7 @@ namespace ZENNOZO.Tests {
                 l.OID = oid; l.ShopCodeNo = shop; l.MakeDT = day; l.IsBlance = isBlance; l.IsCombination = isCombination;
                 Assert.True(ord.AddOrderServiceItem(l));
             }
-            Assert.True(new DBAccessOrd().OrdersettlementAdd(new Ordersettlement { OID = oid, CustomerCard = card, BalanceMoney = price }));
+            Assert.True(ord.OrdersettlementAdd(new Ordersettlement { OID = oid, CustomerCard = card, BalanceMoney = price }));
         }
 
         // A card issue (办卡, with its customer and card) or a top-up (充值), as the card dialogs store them.
