@@ -376,7 +376,7 @@ namespace ZENNOZO
                 r["_serviceType"] = item.ServiceType;
                 dt.Rows.Add(r);
                 DataTable emp = CreateSeviceProductEmp();
-                foreach (OrderItemEmprakeOff off in DbOperOrd.sdb.GetModelListorderitememprakeoff(" OrderItemID=" + item.OrderItemID + " "))
+                foreach (OrderItemEmprakeOff off in DbOperOrd.sdb.GetModelByOrderItemID(item.OrderItemID))
                 {
                     emp.Rows.Add(off.OrderItemID, off.ItemWorkName, off.IsCustAppoint, off.EmpNo, off.EmpName,
                         off.TakeOffPercent, off.TakeOffFixed, off.TakeOffMenoy, off.MakeDT, off.ShopCodeNo);
