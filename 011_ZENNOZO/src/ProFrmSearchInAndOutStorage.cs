@@ -11,14 +11,6 @@ namespace ZENNOZO
     {
         IDataBasePro iDB;
         int pID = 0;
-        /// <summary>
-        /// 入库单类型名称,下标即 Type(1采购入库,2顾客退货)
-        /// </summary>
-        string[] inTypeNames = { "", "采购入库", "顾客退货" };
-        /// <summary>
-        /// 出库单类型名称,下标即 Type(1销售出库,2领用出库,3退货供应商)
-        /// </summary>
-        string[] outTypeNames = { "", "销售出库", "领用出库", "退货供应商" };
 
         public ProFrmSearchInAndOutStorage(int PID)
         {
@@ -45,7 +37,7 @@ namespace ZENNOZO
         {
             if (e.ColumnIndex == dgvInType.Index && e.Value != null && e.Value != DBNull.Value)
             {
-                e.Value = inTypeNames[Convert.ToInt32(e.Value)];
+                e.Value = ProCommonData.inTypeNames[Convert.ToInt32(e.Value)];
                 e.FormattingApplied = true;
             }
         }
@@ -54,7 +46,7 @@ namespace ZENNOZO
         {
             if (e.ColumnIndex == dgvOutType.Index && e.Value != null && e.Value != DBNull.Value)
             {
-                e.Value = outTypeNames[Convert.ToInt32(e.Value)];
+                e.Value = ProCommonData.outTypeNames[Convert.ToInt32(e.Value)];
                 e.FormattingApplied = true;
             }
         }

@@ -7,9 +7,8 @@ namespace ZENNOZO
     /// </summary>
     public class ProFrmSearchSuppProductInStorage : ProFrmSearchSuppProductStorageBase
     {
-        // 入库单类型名称,下标即 Type(1采购入库,2顾客退货)
         public ProFrmSearchSuppProductInStorage()
-            : base("pt_invoinstorage", "InDate", "Price", new[] { "", "采购入库", "顾客退货" })
+            : base("pt_invoinstorage", "InDate", "Price", ProCommonData.inTypeNames)
         {
             this.Text = "产品入库信息";
         }

@@ -7,9 +7,8 @@ namespace ZENNOZO
     /// </summary>
     public class ProFrmSearchSuppProductOutStorage : ProFrmSearchSuppProductStorageBase
     {
-        // 出库单类型名称,下标即 Type(1销售出库,2领用出库,3退货供应商)
         public ProFrmSearchSuppProductOutStorage()
-            : base("pt_invooutstorage", "OutDate", "RetailPrice", new[] { "", "销售出库", "领用出库", "退货供应商" })
+            : base("pt_invooutstorage", "OutDate", "RetailPrice", ProCommonData.outTypeNames)
         {
             this.Text = "产品出库信息";
         }
