@@ -40,8 +40,10 @@ namespace ZENNOZO
         {
             string shop = ProCommonData.shopCodeNo;
             BindCombo(cbxType, DbOperBas.sdb.GetListBaseInfo(" BaseInfoTypeName='产品项目分类' and ShopCodeNo='" + shop + "'").Tables[0], "Code", "Name");
-            BindCombo(cbxUnit, DbOperBas.sdb.GetListBaseInfo(" BaseInfoTypeName='单位' and ShopCodeNo='" + shop + "'").Tables[0], "Code", "Name");
-            BindCombo(cbxPurchaseUnit, DbOperBas.sdb.GetListBaseInfo(" BaseInfoTypeName='单位' and ShopCodeNo='" + shop + "'").Tables[0], "Code", "Name");
+            DataTable units = DbOperBas.sdb.GetListBaseInfo(" BaseInfoTypeName='单位' and ShopCodeNo='" + shop + "'").Tables[0];
+            BindCombo(cbxUnit, units, "Code", "Name");
+            // 采购单位用单位表的副本:两个下拉框共用一个表时会同步选中
+            BindCombo(cbxPurchaseUnit, units.Copy(), "Code", "Name");
             BindCombo(cbxSupplier, iDB.ProGetSupplierList("Suspend=1 and ShopCodeNo='" + shop + "'").Tables[0], "SupID", "Name");
             if (pID > 0)
             {
