@@ -635,11 +635,10 @@ namespace ZENNOZO
                         }
                     }
                 }
-                // frc is used without a check here. Only the constructor that takes the cashier
-                // form sets it, so saving relies on that constructor.
-                this.frc._flag = false;
+                // frc is set only by the constructor that takes the cashier form.
+                if (frc != null) this.frc._flag = false;
                 System.Windows.Forms.MessageBox.Show("合并订单成功!");
-                frc.NewOrderId();//合单后新建订单
+                frc?.NewOrderId();//合单后新建订单
             }
             catch (Exception exp)
             {
