@@ -132,12 +132,7 @@ namespace ZENNOZO.DAL {
         /// 当前最大编号,没有记录时为 0(调用方加一作新编号)。
         /// </summary>
         public int GetMax() {
-            object obj = DbHelperMySQL.GetSingle("select max(RefID) from pt_cardreferenc");
-            if (obj == null) {
-                return 0;
-            } else {
-                return Convert.ToInt32(obj);
-            }
+            return DbHelperMySQL.GetMaxID("RefID", "pt_cardreferenc") - 1;
         }
 
         /// <summary>
