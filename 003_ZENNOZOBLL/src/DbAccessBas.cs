@@ -307,6 +307,11 @@ namespace ZENNOZO.BLL
             return 1;
         }
 
+        public DataTable GetWAllList(string sqlstr, params MySqlParameter[] cmdParms)
+        {
+            return sysPriStyDal.GetAllListPriceStyleSet(sqlstr, cmdParms);
+        }
+
         public void Updatedatas(string sqlstr, params MySqlParameter[] cmdParms)
         {
             sysPriStyDal.Updatedatas(sqlstr, cmdParms);

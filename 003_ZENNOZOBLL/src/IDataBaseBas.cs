@@ -15,6 +15,7 @@ namespace ZENNOZO
         DataSet GetListBaseInfo(string strWhere);
         DataSet GetSerItemList(string strWhere);
         DataTable GetWAllList(string strWhere);
+        DataTable GetWAllList(string sqlstr, params MySql.Data.MySqlClient.MySqlParameter[] cmdParms);
         SystemBaseInfo GetModelBaseInfo(string Code);
         SystemBaseInfoType GetBaseInfoTypeModel(string Name);
         bool AddItemPrice(SystemItemPrice model);

@@ -170,10 +170,10 @@ namespace ZENNOZO.DAL {
         }
 
         /// <summary>
-        /// 执行给定的整条查询语句,返回结果表
+        /// 执行给定的整条查询语句(值可由参数给出),返回结果表
         /// </summary>
-        public DataTable GetAllListPriceStyleSet(string SQLString) {
-            return DbHelperMySQL.Query(SQLString).Tables[0];
+        public DataTable GetAllListPriceStyleSet(string SQLString, params MySqlParameter[] cmdParms) {
+            return DbHelperMySQL.Query(SQLString, cmdParms).Tables[0];
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace ZENNOZO
         //本店的图片列表
         private void BindPic()
         {
-            lstPic.DataSource = DbOperBas.sdb.GetWAllList("select PicID,PicName from pt_shoppicture where ShopCodeNo='" + BasPubAtts.shopCodeNo.Replace("'", "''") + "' order by PicID");
+            lstPic.DataSource = DbOperBas.sdb.GetWAllList("select PicID,PicName from pt_shoppicture where ShopCodeNo=@ShopCodeNo order by PicID", new MySqlParameter("@ShopCodeNo", BasPubAtts.shopCodeNo));
             lstPic.DisplayMember = "PicName";
             lstPic.ValueMember = "PicID";
         }
@@ -33,7 +33,7 @@ namespace ZENNOZO
             DataRowView row = lstPic.SelectedItem as DataRowView;
             if (row == null)
                 return;
-            DataTable dt = DbOperBas.sdb.GetWAllList("select Pic from pt_shoppicture where PicID=" + Utils.ToInt32(row["PicID"].ToString()));
+            DataTable dt = DbOperBas.sdb.GetWAllList("select Pic from pt_shoppicture where PicID=@PicID", new MySqlParameter("@PicID", Utils.ToInt32(row["PicID"].ToString())));
             if (dt.Rows.Count > 0 && dt.Rows[0]["Pic"] is byte[])
                 picShow.Image = Image.FromStream(new MemoryStream((byte[])dt.Rows[0]["Pic"]));
         }
