@@ -48,6 +48,8 @@ namespace ZENNOZO
 
         DataSet GetCustomerRecharge(string strWhere);
         bool InsertCustomerRecharge(Model.CustomerRecharge cr);
+        int GetCustomerRechargeMaxID();
+        bool InsertCustomerRechargeTakeOff(Model.CustomerRechargeTakeOff cr);
 
         bool InsertChangeHistory(Model.ChanageHistory model);
         DataSet GetChangeHistoryList(string strWhere);

@@ -615,7 +615,7 @@ namespace ZENNOZO.DAL
             strSql.Append("   select  empsalary.SalaryID , empsalary.ProjectBonus ,empsalary.MenberBonus ,empsalary.WS_ID, empsalary.`Year` ,empsalary.`Month` ,  employee.EmpName , employee.EmpNo,employee.AddDate   ");
             strSql.Append("  ,employee.BaseSalary, empsalary.Total   ");
             strSql.Append("   from   pt_employee  as employee   ");
-            strSql.Append("  INNER JOIN  Pt_EmpSalary as empsalary  on employee.EmpNo = empsalary.EmpNo  ");
+            strSql.Append("  INNER JOIN  Pt_EmpSalary as empsalary  on employee.EmpNo = empsalary.EmpNo and employee.Is_Delete=0  ");
 
             strSql.Append("  INNER JOIN  pt_systembaseinfo  as baseinfo on  baseinfo.`Code`=employee.RoleCode   ");
 

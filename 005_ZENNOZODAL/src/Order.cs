@@ -425,10 +425,10 @@ namespace ZENNOZO.DAL {
         }
 
         /// <summary>
-        /// 门店的消费明细;where 由调用方拼写(OrderDate、pt_order.*、pt_orderserviceitem.* 等条件)。
+        /// 门店已结账、未作废账单的消费明细;where 由调用方拼写(OrderDate、pt_order.*、pt_orderserviceitem.* 等条件)。
         /// </summary>
         public List<ZENNOZO.Model.OrderService> GetOrderServiceListByEmpNameAndWhere(string shopCodeNo, string where) {
-            string strWhere = "pt_order.ShopCodeNo=@ShopCodeNo";
+            string strWhere = "pt_order.ShopCodeNo=@ShopCodeNo and pt_order.IsBlance=1 and pt_order.IsBlankOut=0";
             if (where.Trim() != "") {
                 strWhere += " and " + where;
             }

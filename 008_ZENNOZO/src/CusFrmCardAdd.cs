@@ -7,7 +7,7 @@ using ZENNOZO.Model;
 namespace ZENNOZO
 {
     /// <summary>
-    /// 功能描述    ：新办、修改金额卡(办卡时登记或选用顾客,记一条"办卡"充值单;修改时只改卡类型、备注和顾客资料,
+    /// 功能描述    ：新办、修改金额卡(办卡时登记或选用顾客,记一条"办卡"充值单和提成员工的开卡提成;修改时只改卡类型、备注和顾客资料,
     /// 金额、次数和密码由存取款、密码修改窗口改)
     /// </summary>
     public class CusFrmCardAdd : Form
@@ -61,6 +61,7 @@ namespace ZENNOZO
         {
             cbPayType.SelectedIndex = 0;
             cbSex.SelectedIndex = 0;
+            CusCardTakeOff.BindEmp(cbEmp);
             // 类别 1 是金额卡,其余是次数卡(CusFrmCard 修改时也按类别 1 分开两个窗口);办卡只列启用的卡类型,
             // 修改时也列停用的,好选中卡现在的类型
             cbCard.DisplayMember = "CardName";
@@ -78,6 +79,7 @@ namespace ZENNOZO
                 txtMoney.Enabled = false;
                 txtTimes.Enabled = false;
                 cbPayType.Enabled = false;
+                cbEmp.Enabled = false;
                 Model.CustomerCard card = iDB.GetCustomerCardInfo(customerCard, shopCodeNo);
                 if (card != null)
                 {
@@ -270,6 +272,7 @@ namespace ZENNOZO
                 iDB.InsertCustomerRecharge(new CustomerRecharge { CustomerCard = cardNo, CustomerCode = cust.CustomerCode, RechargeType = "办卡", TypeName = cbPayType.Text,
                     ActReCharge = money, ReCharge = money, CreditBalance = 0, Balance = card.CreditMoney.Value, PrepaidNumber = times, RemainTimes = times,
                     PayDate = DateTime.Now, CreateDate = DateTime.Now, Creator = PubConstant.UserAccount, UserAccount = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
+                CusCardTakeOff.Save(cbEmp, cardType.CardID, cardType.CategoryID, true, money);
                 iDB.InsertChangeHistory(new ChanageHistory { CustomerCard = cardNo, OperateBody = "办卡", OperateDate = DateTime.Now, Operater = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
                 MessageBox.Show("办卡成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 if (cusFrmCard != null)
@@ -333,6 +336,8 @@ namespace ZENNOZO
             this.label15 = new Label();
             this.txtComment = new TextBox();
             this.label16 = new Label();
+            this.label17 = new Label();
+            this.cbEmp = new ComboBox();
             this.btnOK = new Button();
             this.btnCancel = new Button();
             this.SuspendLayout();
@@ -566,12 +571,27 @@ namespace ZENNOZO
             this.label16.Name = "label16";
             this.label16.Text = "(顾客编码为空时新建顾客)";
             // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new Point(20, 263);
+            this.label17.Name = "label17";
+            this.label17.Text = "提成员工";
+            // 
+            // cbEmp
+            // 
+            this.cbEmp.Location = new Point(85, 260);
+            this.cbEmp.Name = "cbEmp";
+            this.cbEmp.Size = new Size(150, 20);
+            this.cbEmp.TabIndex = 15;
+            this.cbEmp.DropDownStyle = ComboBoxStyle.DropDownList;
+            // 
             // btnOK
             // 
             this.btnOK.Location = new Point(330, 270);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new Size(75, 23);
-            this.btnOK.TabIndex = 15;
+            this.btnOK.TabIndex = 16;
             this.btnOK.Text = "保存";
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             // 
@@ -580,7 +600,7 @@ namespace ZENNOZO
             this.btnCancel.Location = new Point(415, 270);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new Size(75, 23);
-            this.btnCancel.TabIndex = 16;
+            this.btnCancel.TabIndex = 17;
             this.btnCancel.Text = "取消";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
@@ -620,6 +640,8 @@ namespace ZENNOZO
             this.Controls.Add(this.label15);
             this.Controls.Add(this.txtComment);
             this.Controls.Add(this.label16);
+            this.Controls.Add(this.label17);
+            this.Controls.Add(this.cbEmp);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -664,6 +686,8 @@ namespace ZENNOZO
         private Label label15;
         private TextBox txtComment;
         private Label label16;
+        private Label label17;
+        private ComboBox cbEmp;
         private Button btnOK;
         private Button btnCancel;
 

@@ -7,7 +7,7 @@ using ZENNOZO.Model;
 namespace ZENNOZO
 {
     /// <summary>
-    /// 功能描述    ：会员存款(充值:余额加存款金额、剩余次数加充值次数,记一条充值单)
+    /// 功能描述    ：会员存款(充值:余额加存款金额、剩余次数加充值次数,记一条充值单和提成员工的充值提成)
     /// </summary>
     public class CusFrmCustomerWithdraw : CusFrmCardBase
     {
@@ -32,6 +32,7 @@ namespace ZENNOZO
         private void CusFrmCustomerWithdraw_Load(object sender, EventArgs e)
         {
             cbPayType.SelectedIndex = 0;
+            CusCardTakeOff.BindEmp(cbEmp);
         }
 
         protected override void btnSelect_Click(object sender, EventArgs e)
@@ -73,6 +74,7 @@ namespace ZENNOZO
             iDB.InsertCustomerRecharge(new CustomerRecharge { CustomerCard = card.Customercard, CustomerCode = card.CustomerCode, RechargeType = "充值", TypeName = cbPayType.Text,
                 ActReCharge = money, ReCharge = money, CreditBalance = balance, Balance = card.CreditMoney.Value, PrepaidNumber = times, RemainTimes = card.RemainTimes.Value,
                 PayDate = DateTime.Now, CreateDate = DateTime.Now, Creator = PubConstant.UserAccount, UserAccount = PubConstant.UserAccount, ShopCodeNo = shopCodeNo });
+            CusCardTakeOff.Save(cbEmp, card.CardID, card.CategoryID, false, money);
             return true;
         }
 
@@ -94,6 +96,8 @@ namespace ZENNOZO
             this.txtTimes = new TextBox();
             this.label4 = new Label();
             this.cbPayType = new ComboBox();
+            this.label5 = new Label();
+            this.cbEmp = new ComboBox();
             this.btnPrepaidBills = new Button();
             this.btnWithdrawBills = new Button();
             this.SuspendLayout();
@@ -144,46 +148,63 @@ namespace ZENNOZO
             "现金",
             "银行卡"});
             // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new Point(20, 198);
+            this.label5.Name = "label5";
+            this.label5.Text = "提成员工";
+            // 
+            // cbEmp
+            // 
+            this.cbEmp.Location = new Point(85, 195);
+            this.cbEmp.Name = "cbEmp";
+            this.cbEmp.Size = new Size(160, 20);
+            this.cbEmp.TabIndex = 9;
+            this.cbEmp.DropDownStyle = ComboBoxStyle.DropDownList;
+            // 
             // btnPrepaidBills
             // 
-            this.btnPrepaidBills.Location = new Point(85, 195);
+            this.btnPrepaidBills.Location = new Point(85, 225);
             this.btnPrepaidBills.Name = "btnPrepaidBills";
             this.btnPrepaidBills.Size = new Size(75, 23);
-            this.btnPrepaidBills.TabIndex = 9;
+            this.btnPrepaidBills.TabIndex = 10;
             this.btnPrepaidBills.Text = "充值账单";
             this.btnPrepaidBills.Click += new EventHandler(this.btnPrepaidBills_Click);
             // 
             // btnWithdrawBills
             // 
-            this.btnWithdrawBills.Location = new Point(170, 195);
+            this.btnWithdrawBills.Location = new Point(170, 225);
             this.btnWithdrawBills.Name = "btnWithdrawBills";
             this.btnWithdrawBills.Size = new Size(75, 23);
-            this.btnWithdrawBills.TabIndex = 10;
+            this.btnWithdrawBills.TabIndex = 11;
             this.btnWithdrawBills.Text = "取款账单";
             this.btnWithdrawBills.Click += new EventHandler(this.btnWithdrawBills_Click);
             // 
             // btnOK
             // 
-            this.btnOK.Location = new Point(220, 230);
-            this.btnOK.TabIndex = 11;
+            this.btnOK.Location = new Point(220, 260);
+            this.btnOK.TabIndex = 12;
             this.btnOK.Text = "存款";
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new Point(305, 230);
-            this.btnCancel.TabIndex = 12;
+            this.btnCancel.Location = new Point(305, 260);
+            this.btnCancel.TabIndex = 13;
             // 
             // CusFrmCustomerWithdraw
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(400, 270);
+            this.ClientSize = new Size(400, 300);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.txtMoney);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtTimes);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.cbPayType);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.cbEmp);
             this.Controls.Add(this.btnPrepaidBills);
             this.Controls.Add(this.btnWithdrawBills);
             this.Controls.Add(this.btnOK);
@@ -201,6 +222,8 @@ namespace ZENNOZO
         private TextBox txtTimes;
         private Label label4;
         private ComboBox cbPayType;
+        private Label label5;
+        private ComboBox cbEmp;
         private Button btnPrepaidBills;
         private Button btnWithdrawBills;
     }

@@ -79,8 +79,8 @@ namespace ZENNOZO
             tableEmpItem.Clear();
             tableEmpRoleItem.Clear();
             DataSet dsSalaryItem = null;
-            // IsActive!=2 means every employee except status 2 is listed.
-            DataSet dsEmployee = iDB.GetGridModelEmployee("ShopCodeNo='" + _shopCodeNo + "' and IsActive!=2");
+            // Every employee except status 2 and the deleted ones is listed.
+            DataSet dsEmployee = iDB.GetGridModelEmployee("ShopCodeNo='" + _shopCodeNo + "' and IsActive!=2 and Is_Delete=0");
             if (dsEmployee == null) return;
             System.Data.DataTable dtEmployee = dsEmployee.Tables[0];
             int rowEmployee = dtEmployee.Rows.Count;

@@ -175,7 +175,12 @@ namespace ZENNOZO
                     DateTime time6 = DateTime.Now;
 
                     #region  根据方案添加列数
-                    // One grid column is added for each active scheme item of the shop.
+                    // One grid column is added for each active scheme item of the shop. The columns
+                    // an earlier call added after the designer's last column (AddDate) go first.
+                    while (this.dgvSalaryShow.Columns.Count > this.AddDate.Index + 1)
+                    {
+                        this.dgvSalaryShow.Columns.RemoveAt(this.dgvSalaryShow.Columns.Count - 1);
+                    }
                     DataSet ds = DbOperEmp.sdb.GetListSalaryItem("IsActive=0 and  ShopCodeNo='" + ShopCodeNo + "'");
                     if (ds != null && ds.Tables[0].Rows.Count > 0)
                     {

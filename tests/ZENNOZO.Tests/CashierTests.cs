@@ -168,6 +168,37 @@ namespace ZENNOZO.Tests {
         }
 
         [Fact]
+        public void StaffSalesSummaryCountsTheSettledBillsNotTheHeldOrMergedAwayOnes() {
+            Shop("CSE");
+            using (frCashier f = Open()) {
+                Ui.Run(() => {
+                    Line(f, true, 1, "CSE-1:10:0");
+                    Click(f, "btnSave_Click");
+                    Line(f, false, 2, "CSE-2:0:3");
+                    Click(f, "btnSave_Click");
+                    using (var m = new mergeOrder(f, 0)) {
+                        m.Show();
+                        Click(m, "btn_AddOrder_Click");
+                        Click(m, "btn_AddOrder_Click");
+                        Ui.Call(m, "Insert", ord.GetModelListOrder(" ShopCodeNo='CSE'").Select(o => o.OID.ToString()).ToList());
+                    }
+                    TakeUp(f, 0);
+                    Text(f, "txtCashPay", "110");
+                    Click(f, "btnSettle_Click");
+                    Line(f, true, 1);
+                    Text(f, "txtCashPay", "50");
+                    Click(f, "btnSettle_Click");
+                    Line(f, true, 3);
+                    Click(f, "btnSave_Click");
+                });
+            }
+            using (var t = new frTurnoverSelect()) {
+                Ui.Run(() => { t.Show(); Click(t, "btnSearch_Click"); });
+                Assert.Equal(new[] { "2", "160.00" }, new[] { Ui.Get<Label>(t, "lblorderCount").Text, Ui.Get<Label>(t, "lblDisTotalPrice").Text });
+            }
+        }
+
+        [Fact]
         public void SettlingNeedsPaymentsEqualToTheDueAndACardThatCoversItsPart() {
             Shop("CSC", "CSC-C", 10m);
             using (frCashier f = Open()) {

@@ -51,6 +51,21 @@ namespace ZENNOZO.Tests {
             emp.Add_EmpSalary(new EmpSalary { SalaryID = emp.GetMaxId_EmpSalary(), EmpNo = empNo, ShopCodeNo = shop, Year = 0, Month = 0 });
         }
 
+        /// <summary>First use of 工资结算: the start period is chosen in frPayInit and the window closes; it then opens on that period.</summary>
+        private static frPayManage OpenPayroll(int year, int month) {
+            var first = new frPayManage();
+            List<string> msgs = Ui.Run(() => Click(first, "frPayManage_Load"), w => {
+                Ui.Get<NumericUpDown>(w, "nudYear").Value = year;
+                Ui.Get<ComboBox>(w, "cbMonth").Text = month + "";
+                Click(w, "btnOK_Click");
+            });
+            Assert.Contains("请选择结算工资的年份月份之后才能操作!", msgs);
+            first.Dispose();
+            var f = new frPayManage();
+            Assert.Empty(Ui.Run(() => f.Show()));
+            return f;
+        }
+
         private int ItemId(string shop, string name) {
             return Convert.ToInt32(emp.GetListSalaryItem("ItemName='" + name + "' and ShopCodeNo='" + shop + "'").Tables[0].Rows[0]["Item"]);
         }
@@ -212,21 +227,10 @@ namespace ZENNOZO.Tests {
             // Another shop's salary details must survive this shop's saving.
             emp.AddSalaryCategory(new EmpSalaryCategory { SalaryID = 91999, Item = 1, ItemName = "别店", Amount = 1m });
 
-            // First use: the start period is asked for, and the payroll window closes.
-            var first = new frPayManage();
-            List<string> msgs = Ui.Run(() => Click(first, "frPayManage_Load"), w => {
-                Ui.Get<NumericUpDown>(w, "nudYear").Value = 2026;
-                Ui.Get<ComboBox>(w, "cbMonth").Text = "3";
-                Click(w, "btnOK_Click");
-            });
-            Assert.Contains("请选择结算工资的年份月份之后才能操作!", msgs);
-            first.Dispose();
+            // After the first use the window opens on the chosen period with both employees.
+            var f = OpenPayroll(2026, 3);
             Assert.Equal(2026, emp.Year(0, shop));
             Assert.Equal(3, emp.Month(0, shop));
-
-            // Next opening: the chosen period, both employees, no question.
-            var f = new frPayManage();
-            Assert.Empty(Ui.Run(() => f.Show()));
             Assert.Equal("2026年3月", Ui.Get<Label>(f, "lblDate").Text);
             Assert.Equal("未结转", Ui.Get<Label>(f, "lblState").Text);
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvSalaryShow");
@@ -246,8 +250,10 @@ namespace ZENNOZO.Tests {
             Assert.Equal(150m, Assert.Single(emp.GetModelBYSalaryID(saved.SalaryID + "")).Amount);
             Assert.Single(emp.GetModelBYSalaryID("91999"));
 
-            // Carry forward: March is settled and April opens with a new row per employee.
+            // Carry forward: March is settled and April opens with a new row per employee; the grid
+            // keeps one set of item and total columns (9 fixed, 1 item, 合计).
             Confirm(() => Click(f, "tsbCheckOut_Click"));
+            Assert.Equal(11, grid.ColumnCount);
             Assert.Equal(1, emp.GeWagesettingByYearAndMonth(shop, 2026, 3).ISSettlement);
             Assert.Equal(4, emp.Month(0, shop));
             Assert.Equal(2, emp.GetModelList_EmpSalary("ShopCodeNo='PM01' and Year=2026 and Month=4").Count);
@@ -255,9 +261,85 @@ namespace ZENNOZO.Tests {
         }
 
         [Fact]
+        public void DeletedEmployeeIsLeftOutOfTheSalaryItemsAndThePayroll() {
+            const string shop = "PD01";
+            PubConstant.ShopCodeNo = shop;
+            AddEmployee(shop, "PD01-1", 3000m);
+            AddEmployee(shop, "PD01-2", 1620m);
+            var f = OpenPayroll(2026, 5);
+            f.Dispose();
+            // 员工信息 > 删除 of the second employee, his salary row of the open period stays.
+            var m = new frManage();
+            DataGridView staff = Ui.Get<DataGridView>(m, "dgvEmp");
+            Ui.Run(() => m.Show());
+            Ui.Call(m, "dgvEmp_CellClick", null, new DataGridViewCellEventArgs(0, staff.Rows.Cast<DataGridViewRow>().First(r => r.Cells["编码"].Value.Equals("PD01-2")).Index));
+            Click(m, "btnDel_Click");
+            m.Dispose();
+
+            var items = new frEmpSalaryCategory();
+            Click(items, "frEmpSalaryCategory_Load");
+            Assert.Equal(new object[] { "PD01-1" }, Ui.Get<DataTable>(items, "tableEmpItem").Rows.Cast<DataRow>().Select(r => r["编号"]).ToArray());
+            items.Dispose();
+
+            f = new frPayManage();
+            Ui.Run(() => f.Show());
+            DataGridView grid = Ui.Get<DataGridView>(f, "dgvSalaryShow");
+            Assert.Equal(1, grid.RowCount);
+            Click(f, "tsbAllEmp_Click");
+            Click(f, "tsbSave_Click");
+            Assert.Equal(new object[] { "PD01-1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value).ToArray());
+            Assert.Null(Assert.Single(emp.GetModelList_EmpSalary("EmpNo='PD01-2'")).Total);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void CardOpeningAndDepositPayTheChosenStaffTheirOwnOrTheirRolesRateInThePayroll() {
+            const string shop = "PC01";
+            PubConstant.ShopCodeNo = shop;
+            var cus = new DBAccessCus();
+            DbOperCus.sdb = cus;
+            AddEmployee(shop, "PC01-1", 0m);
+            AddEmployee(shop, "PC01-2", 0m);
+            Assert.True(cus.InsertCard(new Card { CardName = "金卡PC01", CategoryID = 1, State = 1, ShopCodeNo = shop }));
+            int cardId = cus.GetCardInfo("金卡PC01").CardID;
+            // The role: 10 % for opening, 5 % for a top-up; PC01-2's own rate: a fixed 30 for a top-up.
+            emp.AddEmprolecardtakeoff(new Emprolecardtakeoff { RoleCode = "PC01_r", CardID = cardId, CategoryID = 1, ShopCodeNo = shop, ActiveCardTOPercent = 10, ActiveCardTOFixed = 0, InjectCardTOPercent = 5, InjectCardTOFixed = 0 });
+            emp.Add(new EmpCardTakeOff { EmpNo = "PC01-2", CardID = cardId, CategoryID = 1, ShopCodeNo = shop, ActiveCardTOPercent = 0, ActiveCardTOFixed = 0, InjectCardTOPercent = 0, InjectCardTOFixed = 30 });
+
+            var open = new CusFrmCardAdd(null);
+            Click(open, "CusFrmCardAdd_Load");
+            Ui.Get<TextBox>(open, "txtCustomerCard").Text = "PC01-A";
+            Ui.Get<TextBox>(open, "txtCustomerName").Text = "会员";
+            Ui.Get<TextBox>(open, "txtMoney").Text = "505";
+            Ui.Get<ComboBox>(open, "cbEmp").SelectedValue = "PC01-1";
+            Assert.Equal(new[] { "办卡成功！" }, Ui.Run(() => Click(open, "btnOK_Click")));
+            foreach (string staff in new[] { "PC01-2", "PC01-1", null }) {
+                var deposit = new CusFrmCustomerWithdraw(null, "PC01-A");
+                Click(deposit, "CusFrmCustomerWithdraw_Load");
+                Ui.Get<TextBox>(deposit, "txtMoney").Text = "200";
+                if (staff != null) Ui.Get<ComboBox>(deposit, "cbEmp").SelectedValue = staff;
+                Assert.Equal(new[] { "存款成功！" }, Ui.Run(() => Click(deposit, "btnOK_Click")));
+            }
+            DataTable rows = cus.GetCustomerRechargeTakeOff("ShopCodeNo='PC01' order by OID").Tables[0];
+            Assert.Equal(new[] { "PC01-1 51 505.00", "PC01-2 30 200.00", "PC01-1 10 200.00" },
+                rows.Rows.Cast<DataRow>().Select(r => r["EmpNo"] + " " + r["CardTakeOff"] + " " + r["CommissionBase"]).ToArray());
+            int firstBill = cus.GetCustomerRechargeMaxID() - 3;
+            Assert.Equal(new object[] { firstBill, firstBill + 1, firstBill + 2 }, rows.Rows.Cast<DataRow>().Select(r => r["RechargeID"]).ToArray());
+
+            // The payroll of next month pays this month's card commission in 会员卡提成 (column 6).
+            DateTime next = DateTime.Today.AddMonths(1);
+            var f = OpenPayroll(next.Year, next.Month);
+            Click(f, "tsbAllEmp_Click");
+            DataGridView grid = Ui.Get<DataGridView>(f, "dgvSalaryShow");
+            Assert.Equal(new[] { "PC01-1 61", "PC01-2 30" },
+                grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells[3].Value).Select(r => r.Cells[3].Value + " " + r.Cells[6].Value).ToArray());
+            f.Dispose();
+        }
+
+        [Fact]
         public void TurnoverListsTheLinesOfTheChosenDaysWithTheirTotals() {
             PubConstant.ShopCodeNo = "TO01";
-            Sql("insert into pt_order(OID,IsBlance,ShopCodeNo,OrderDate,OIdentity) values(92001,1,'TO01','2026-02-10 18:30:00','7')");
+            Sql("insert into pt_order(OID,IsBlance,IsBlankOut,ShopCodeNo,OrderDate,OIdentity) values(92001,1,0,'TO01','2026-02-10 18:30:00','7')");
             Sql("insert into pt_ordercustomer(OID,CustomerName) values(92001,'顾客')");
             Sql("insert into pt_orderserviceitem(OrderItemID,OID,ShopCodeNo,ServiceItemName,Times,Price,Discount,DisTotalPrice,ServiceType) values(92001,92001,'TO01','剪发',1,30,1,30,'service'),(92002,92001,'TO01','洗发水',2,50,1,100,'SoleProduct')");
             Sql("insert into pt_orderitememprakeoff(OrderItemID,EmpNo,EmpName,TakeOffMenoy,MakeDT,ShopCodeNo) values(92001,'TO01-1','王五',6,'2026-02-10 18:30:00','TO01')");

@@ -89,7 +89,7 @@ namespace ZENNOZO.Tests {
 
         [Fact]
         public void SettledBillsFeedTurnoverCommissionAndDayReport() {
-            int open = AddBill("ORD-D", "1", 0, 0, "E4", 5m);
+            AddBill("ORD-D", "1", 0, 0, "E4", 5m);
             int paid = AddBill("ORD-D", "2", 0, 0, "E4", 19.2m);
 
             // Settling: payments, IsBlance=1 and the cashier, as frmRepFeeDay reads them.
@@ -109,13 +109,6 @@ namespace ZENNOZO.Tests {
             var settled = db.GetModelListByIsBlance("off.ShopCodeNo='ORD-D' and off.empNo='E4' and  off.MakeDT >  '2026-03-01 00:00:00' and   off.MakeDT < '2026-04-01 00:00:00' ");
             Assert.Equal(19.2m, settled.Single().TakeOffMenoy);
             Assert.Equal(2, db.GetModelListByShopCodeAndWhere("ORD-D", "EmpName like '%Ann%' and    MakeDT >='2026-03-10 00:00:00' and   MakeDT <='2026-03-10 23:59:59'   ").Count);
-
-            // Turnover list: the caller's where uses bare OrderDate and pt_order./pt_orderserviceitem. columns.
-            var lines = db.GetOrderServiceListByEmpNameAndWhere("ORD-D", " OrderDate >='2026-03-01 00:00:00' and   OrderDate <='2026-03-31 23:59:59'    and  pt_order.OIdentity=1 and pt_orderserviceitem.ServiceType ='service'");
-            var line = lines.Single();
-            Assert.Equal(open, line.OID);
-            Assert.Equal("散客男", line.CustomerName);
-            Assert.Equal(new object[] { "剪发", 1, 120m, 0.8m, 96m, "0" }, new object[] { line.ServiceItemName, line.Times, line.Price, line.Discount, line.DisTotalPrice, line.IsBlance });
         }
     }
 }
