@@ -23,6 +23,8 @@ namespace ZENNOZO
         {
             string shopWhere = "ShopCodeNo='" + PubConstant.ShopCodeNo + "'";
             groups = iDB.GetGroupTableList(shopWhere).Tables[0];
+            // Load may run twice (UserFrmMain shows the window, then sets its MdiParent): the list starts empty
+            clbGroup.Items.Clear();
             foreach (DataRow row in groups.Rows)
             {
                 clbGroup.Items.Add(row["GroupName"]);

@@ -183,6 +183,26 @@ namespace ZENNOZO.Tests {
         }
 
         [Fact]
+        public void MemberAssignmentOpenedFromUserManagementListsEachGroupOnceAndSaves() {
+            AddAccount("S10H", "s10staff8", "pw1", 0, false);
+            PubConstant.ShopCodeNo = "S10H";
+            Assert.True(users.InsertGroupTable(new SysGroupTable { GroupNo = "S10HG1", GroupName = "前台", ShopCodeNo = "S10H" }));
+            Assert.True(users.InsertGroupTable(new SysGroupTable { GroupNo = "S10HG2", GroupName = "技师", ShopCodeNo = "S10H" }));
+            using (UserFrmMain main = new UserFrmMain()) {
+                Ui.Run(() => {
+                    main.Show();
+                    Ui.Call(main, "TSBtnRoleSet_Click", null, EventArgs.Empty);
+                    Form members = main.MdiChildren.Single();
+                    CheckedListBox list = Ui.Get<CheckedListBox>(members, "clbGroup");
+                    Assert.Equal(new object[] { "前台", "技师" }, list.Items.Cast<object>().ToArray());
+                    list.SetItemChecked(1, true);
+                    Ui.Call(members, "btnSave_Click", null, EventArgs.Empty);
+                });
+            }
+            Assert.Equal("S10HG2", Assert.Single(users.GetUserBelongGroupList("UserAccount='s10staff8'").Tables[0].Select())["GroupNo"]);
+        }
+
+        [Fact]
         public void AnAccountAddedInAccountManagementLogsIn() {
             AddAccount("S10E", "s10own5", "pw1", 1, false);
             PubConstant.ShopCodeNo = "S10E";
