@@ -36,11 +36,24 @@ namespace ZENNOZO
             }
             string shopCodeNo = PubConstant.ShopCodeNo;
             string card = " CardID=" + cardId + " and CategoryID=" + categoryId + " and ShopCodeNo='" + shopCodeNo + "'";
+            int? fixedAmount = 0;
+            int? percent = 0;
             EmpCardTakeOff own = DbOperEmp.sdb.GetModelEmpCardByWhere(card + " and EmpNo='" + empNo.Replace("'", "''") + "'");
-            Emprolecardtakeoff role = own != null ? null
-                : DbOperEmp.sdb.GetEmprolecardtakeoffByWhere(card + " and RoleCode='" + (DbOperEmp.sdb.GetEmpModel(empNo).RoleCode ?? "").Replace("'", "''") + "'");
-            int? fixedAmount = own != null ? (open ? own.ActiveCardTOFixed : own.InjectCardTOFixed) : role != null ? (open ? role.ActiveCardTOFixed : role.InjectCardTOFixed) : 0;
-            int? percent = own != null ? (open ? own.ActiveCardTOPercent : own.InjectCardTOPercent) : role != null ? (open ? role.ActiveCardTOPercent : role.InjectCardTOPercent) : 0;
+            if (own != null)
+            {
+                fixedAmount = open ? own.ActiveCardTOFixed : own.InjectCardTOFixed;
+                percent = open ? own.ActiveCardTOPercent : own.InjectCardTOPercent;
+            }
+            else
+            {
+                string roleCode = DbOperEmp.sdb.GetEmpModel(empNo).RoleCode ?? "";
+                Emprolecardtakeoff role = DbOperEmp.sdb.GetEmprolecardtakeoffByWhere(card + " and RoleCode='" + roleCode.Replace("'", "''") + "'");
+                if (role != null)
+                {
+                    fixedAmount = open ? role.ActiveCardTOFixed : role.InjectCardTOFixed;
+                    percent = open ? role.ActiveCardTOPercent : role.InjectCardTOPercent;
+                }
+            }
             DbOperCus.sdb.InsertCustomerRechargeTakeOff(new CustomerRechargeTakeOff { RechargeID = DbOperCus.sdb.GetCustomerRechargeMaxID(), EmpNo = empNo,
                 CardTakeOff = (fixedAmount ?? 0) > 0 ? fixedAmount : (int)Math.Round(amount * (percent ?? 0) / 100, MidpointRounding.AwayFromZero), CardTakeOffPercent = percent ?? 0,
                 CommissionBase = amount, CreateDateTime = DateTime.Now, ShopCodeNo = shopCodeNo });

@@ -266,9 +266,7 @@ namespace ZENNOZO.Tests {
             PubConstant.ShopCodeNo = shop;
             AddEmployee(shop, "PD01-1", 3000m);
             AddEmployee(shop, "PD01-2", 1620m);
-            var f = OpenPayroll(2026, 5);
-            f.Dispose();
-            // 员工信息 > 删除 of the second employee, his salary row of the open period stays.
+            // 员工信息 > 删除 of the second employee; his salary row stays and the first use of the payroll stamps it too.
             var m = new frManage();
             DataGridView staff = Ui.Get<DataGridView>(m, "dgvEmp");
             Ui.Run(() => m.Show());
@@ -281,8 +279,7 @@ namespace ZENNOZO.Tests {
             Assert.Equal(new object[] { "PD01-1" }, Ui.Get<DataTable>(items, "tableEmpItem").Rows.Cast<DataRow>().Select(r => r["编号"]).ToArray());
             items.Dispose();
 
-            f = new frPayManage();
-            Ui.Run(() => f.Show());
+            var f = OpenPayroll(2026, 5);
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvSalaryShow");
             Assert.Equal(1, grid.RowCount);
             Click(f, "tsbAllEmp_Click");
