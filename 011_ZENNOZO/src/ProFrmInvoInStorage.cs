@@ -155,7 +155,7 @@ namespace ZENNOZO
                     if (flag == 1)
                     {
                         // The supplier, customer and employee are chosen by key.
-                        cbxID.SelectedValue = m.SupID.ToString();
+                        cbxID.SelectedValue = m.SupID;
                     }
                     else if (flag == 2)
                     {
@@ -294,6 +294,7 @@ namespace ZENNOZO
                     dgvInStorageItem.Rows[i].Cells[9].Value = table.Rows[i][9].ToString();//TotalPrice
 
                 }
+                TotalPriceCount();
             }
             else
             {
@@ -606,7 +607,7 @@ namespace ZENNOZO
         private void TotalPriceCount()
         {
             // Adds up only rows where both price and count are filled. The amount cell is trusted
-            // as already worked out by CellValueChanged.
+            // as already worked out by CellValueChanged or read back by BindDGV.
             if (dgvInStorageItem.RowCount > 0)
             {
                 decimal totalPrice = 0;
@@ -739,6 +740,7 @@ namespace ZENNOZO
                 // The row under the current cell is removed. The page text then uses whatever cell
                 // becomes current after that.
                 dgvInStorageItem.Rows.RemoveAt(dgvInStorageItem.CurrentCell.RowIndex);
+                TotalPriceCount();
                 lblBottomPage.Text = string.Format(strPageInfo, dgvInStorageItem.CurrentCell.RowIndex + 1, dgvInStorageItem.Rows.Count);
             }
 

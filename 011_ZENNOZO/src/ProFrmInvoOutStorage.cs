@@ -187,7 +187,7 @@ namespace ZENNOZO
                     else if (flag == 3)
                     {
                         // Every party and the handler are matched by the value bound to the list.
-                        cbxID.SelectedValue = model.SupID.ToString();
+                        cbxID.SelectedValue = model.SupID;
                     }
                     cbxCode.SelectedValue = model.EmpNo.ToString();
                 }
@@ -306,6 +306,7 @@ namespace ZENNOZO
                     dgvOutStorageItem.Rows[k].Cells[8].Value = (Convert.ToDouble(dt.Rows[k][9].ToString()) / Convert.ToDouble(dt.Rows[k][7].ToString())).ToString("f2");
                     dgvOutStorageItem.Rows[k].Cells[9].Value = dt.Rows[k][9].ToString();
                 }
+                TotalPriceCount();
 
             }
             else
@@ -641,7 +642,7 @@ namespace ZENNOZO
                     if (dgvOutStorageItem.Rows[i].Cells["RetailPrice"].FormattedValue.ToString() != "" && dgvOutStorageItem.Rows[i].Cells["Count"].FormattedValue.ToString() != "")
                     {
                         // Only rows with both price and quantity are summed, using the TotalPrice
-                        // already computed by CellValueChanged.
+                        // already computed by CellValueChanged or read back by BindDGV.
                         TotalPrice = TotalPrice + Convert.ToDecimal(dgvOutStorageItem.Rows[i].Cells["TotalPrice"].Value);
                     }
                 }
@@ -740,6 +741,7 @@ namespace ZENNOZO
             if (dgvOutStorageItem.SelectedCells.Count > 0 && outStorID==0)
             {
                 dgvOutStorageItem.Rows.RemoveAt(dgvOutStorageItem.CurrentCell.RowIndex);
+                TotalPriceCount();
                 int currentRow = dgvOutStorageItem.CurrentCell == null ? 0 : dgvOutStorageItem.CurrentCell.RowIndex + 1;
                 lblBottomPage.Text = string.Format(strPageInfo, currentRow, dgvOutStorageItem.Rows.Count);  
             }

@@ -59,6 +59,18 @@ namespace ZENNOZO.Tests {
             return Ui.Run(() => Ui.Call(f, "保存ToolStripButton_Click", null, EventArgs.Empty));
         }
 
+        // A product line on a new slip, after the first in a row added by 插行, with its price and quantity typed.
+        static void Line(Form f, int pid, int count, decimal price) {
+            DataGridView dgv = Lines(f);
+            if (Convert.ToString(dgv.CurrentRow.Cells["PID"].Value) != "") {
+                Click(f, "插行");
+                dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells["SupCode"];
+            }
+            Ui.Call(f, "GetSuppProduct", pid);
+            dgv.CurrentRow.Cells[f is ProFrmInvoInStorage ? "CostPrice" : "RetailPrice"].Value = price;
+            dgv.CurrentRow.Cells["Count"].Value = count;
+        }
+
         static List<string> Click(Form f, string button, Action<Form> onWindow = null) { return Ui.Run(() => Ui.Call(f, button + "ToolStripButton_Click", null, EventArgs.Empty), onWindow); }
 
         static string Text(Form f, string control) { return Ui.Get<Control>(f, control).Text; }
@@ -199,6 +211,42 @@ namespace ZENNOZO.Tests {
             using (var list = new ProFrmSearchOutStorage(3)) {
                 list.Show();
                 Assert.Empty(Ui.Get<DataGridView>(list, "dgvStorage").Rows);
+            }
+        }
+
+        [Fact]
+        public void SupplierSlipsOpenedFromTheirList_ShowTheSupplierAndTheTotalOfAllLines() {
+            int pid = Shop("S7L", 7211), pid2 = NewProduct("S7L", "护发素S7L");
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(3, "add"))) {
+                foreach (Form slip in new Form[] { f, o }) {
+                    Line(slip, pid, 10, 30);
+                    Line(slip, pid2, 8, 20);
+                    Assert.Equal(new[] { "保存成功！" }, Click(slip, "保存"));
+                }
+            }
+            foreach (Form list in new Form[] { new ProFrmSearchInStorage(1), new ProFrmSearchOutStorage(3) }) {
+                using (list) {
+                    list.Show();
+                    string shown = null;
+                    Ui.Run(() => Ui.Call(list, "查看ToolStripButton_Click", null, EventArgs.Empty), w => shown = Text(w, "cbxID") + " " + Text(w, "lblTotalPrice"));
+                    Assert.Equal("供应S7L 总金额：460.00", shown);
+                }
+            }
+        }
+
+        [Fact]
+        public void RemovingALineFromANewSlip_TakesItOutOfTheTotal() {
+            int pid = Shop("S7M", 7221), pid2 = NewProduct("S7M", "护发素S7M");
+            using (var f = Open(new ProFrmInvoInStorage(1, "add")))
+            using (var o = Open(new ProFrmInvoOutStorage(2, "add"))) {
+                foreach (Form slip in new Form[] { f, o }) {
+                    Line(slip, pid, 5, 24);
+                    Line(slip, pid2, 6, 12);
+                    Lines(slip).CurrentCell = Lines(slip).Rows[0].Cells["SupCode"];
+                    Click(slip, "删行");
+                    Assert.Equal("总金额：72", Text(slip, "lblTotalPrice"));
+                }
             }
         }
 
