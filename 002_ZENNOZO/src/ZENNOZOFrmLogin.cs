@@ -323,7 +323,7 @@ namespace ZENNOZO
                 string newvisioString = n.Version();
 
                 //文件比较
-                if (str.CompareTo(newvisioString) < 0)//   判断版本号是否为小            
+                if (CompareVersion(str, newvisioString) < 0)//   判断版本号是否为小            
                 {
                     bl = true;
                     if (MessageBox.Show("系统已经有新的程序更新，你是否升级，获取更好的体验？", "群牛美发系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
@@ -355,6 +355,21 @@ namespace ZENNOZO
                 bl = false;
             }
             return bl;
+        }
+
+        private static int CompareVersion(string a, string b)
+        {
+            if (b == null) return a.CompareTo(b);
+            string[] pa = a.Trim().Split('.');
+            string[] pb = b.Trim().Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                int x = 0, y = 0;
+                if (i < pa.Length && !int.TryParse(pa[i], out x)) return a.CompareTo(b);
+                if (i < pb.Length && !int.TryParse(pb[i], out y)) return a.CompareTo(b);
+                if (x != y) return x.CompareTo(y);
+            }
+            return 0;
         }
 
         private bool LoadInfo()
