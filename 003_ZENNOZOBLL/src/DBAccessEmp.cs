@@ -171,7 +171,7 @@ namespace ZENNOZO.BLL
         /// </summary>
         public DataSet GetAllList()
         {
-            return GetList("");
+            return GetList_EmpSalary("");
         }
         /// <summary>
         /// 获取记录总数
@@ -440,7 +440,7 @@ namespace ZENNOZO.BLL
         /// </summary>
         public bool EmpeducationDeleteList(string Educationlist)
         {
-            return dal.DeleteList(Educationlist);
+            return dalEmpeducation.DeleteList(Educationlist);
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace ZENNOZO.BLL
         /// </summary>
         public DataSet EmpeducationGetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
-            return dal.GetListByPage(strWhere, orderby, startIndex, endIndex);
+            return dalEmpeducation.GetListByPage(strWhere, orderby, startIndex, endIndex);
         }
 
         #endregion  

@@ -77,6 +77,17 @@ namespace ZENNOZO.DAL {
             }
         }
 
+        /// <summary>
+        /// 批量删除数据:逗号分隔的学历名称,可带单引号
+        /// </summary>
+        public bool DeleteList(string Educationlist) {
+            bool deleted = false;
+            foreach (string education in Educationlist.Split(',')) {
+                deleted = Delete(education.Trim().Trim('\'')) || deleted;
+            }
+            return deleted;
+        }
+
         public ZENNOZO.Model.EmpEducation GetModel(string Education) {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,Education from pt_empeducation ");
@@ -128,6 +139,29 @@ namespace ZENNOZO.DAL {
             } else {
                 return Convert.ToInt32(obj);
             }
+        }
+
+        public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex) {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("SELECT * FROM ( ");
+            strSql.Append(" SELECT ROW_NUMBER() OVER (");
+            if (!string.IsNullOrEmpty(orderby.Trim())) {
+                strSql.Append("order by T." + orderby);
+            } else {
+                strSql.Append("order by T.ID desc");
+            }
+            strSql.Append(")AS `Row`, T.*  from pt_empeducation T ");
+            if (!string.IsNullOrEmpty(strWhere.Trim())) {
+                strSql.Append(" WHERE " + strWhere);
+            }
+            strSql.Append(" ) TT");
+            strSql.Append(" WHERE TT.`Row` between @startIndex and @endIndex");
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@startIndex", MySqlDbType.Int32,11),
+					new MySqlParameter("@endIndex", MySqlDbType.Int32,11)};
+            parameters[0].Value = startIndex;
+            parameters[1].Value = endIndex;
+            return DbHelperMySQL.Query(strSql.ToString(), parameters);
         }
 
     }
