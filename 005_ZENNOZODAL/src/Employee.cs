@@ -307,8 +307,21 @@ namespace ZENNOZO.DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from pt_employee ");
-            strSql.Append(" where EmpNo in ("+EmpNolist + ")  ");
-            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString());
+            string[] empNos = EmpNolist.Split(',');
+            StringBuilder inList = new StringBuilder();
+            MySqlParameter[] parameters = new MySqlParameter[empNos.Length];
+            for (int i = 0; i < empNos.Length; i++)
+            {
+                if (i > 0)
+                {
+                    inList.Append(",");
+                }
+                inList.Append("@EmpNo" + i);
+                parameters[i] = new MySqlParameter("@EmpNo" + i, MySqlDbType.VarChar, 50);
+                parameters[i].Value = empNos[i].Trim().Trim('\'', '"');
+            }
+            strSql.Append(" where EmpNo in (" + inList.ToString() + ")  ");
+            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
