@@ -212,12 +212,12 @@ namespace ZENNOZO.DAL {
             } else {
                 strSql.Append("order by T.CustomerID desc");
             }
-            strSql.Append(")AS Row, T.*  from pt_ordercustomer T ");
+            strSql.Append(")AS `Row`, T.*  from pt_ordercustomer T ");
             if (!string.IsNullOrEmpty(strWhere.Trim())) {
                 strSql.Append(" WHERE " + strWhere);
             }
             strSql.Append(" ) TT");
-            strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
+            strSql.AppendFormat(" WHERE TT.`Row` between {0} and {1}", startIndex, endIndex);
             return DbHelperMySQL.Query(strSql.ToString());
         }
 

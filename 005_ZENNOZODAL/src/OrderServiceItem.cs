@@ -218,11 +218,11 @@ namespace ZENNOZO.DAL
         stringBuilder.Append("order by T." + orderby);
       else
         stringBuilder.Append("order by T.OrderItemID desc");
-      stringBuilder.Append(")AS Row, T.*  from pt_orderserviceitem T ");
+      stringBuilder.Append(")AS `Row`, T.*  from pt_orderserviceitem T ");
       if (!string.IsNullOrEmpty(strWhere.Trim()))
         stringBuilder.Append(" WHERE " + strWhere);
       stringBuilder.Append(" ) TT");
-      stringBuilder.AppendFormat(" WHERE TT.Row between {0} and {1}", (object) startIndex, (object) endIndex);
+      stringBuilder.AppendFormat(" WHERE TT.`Row` between {0} and {1}", (object) startIndex, (object) endIndex);
       return DbHelperMySQL.Query(stringBuilder.ToString());
     }
 

@@ -192,12 +192,12 @@ namespace ZENNOZO.DAL {
             } else {
                 strSql.Append("order by T.ID desc");
             }
-            strSql.Append(")AS Row, T.*  from pt_systemitemprice T ");
+            strSql.Append(")AS `Row`, T.*  from pt_systemitemprice T ");
             if (!string.IsNullOrEmpty(strWhere.Trim())) {
                 strSql.Append(" WHERE " + strWhere);
             }
             strSql.Append(" ) TT");
-            strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
+            strSql.AppendFormat(" WHERE TT.`Row` between {0} and {1}", startIndex, endIndex);
             return DbHelperMySQL.Query(strSql.ToString());
         }
     }

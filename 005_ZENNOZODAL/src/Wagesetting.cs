@@ -192,12 +192,12 @@ namespace ZENNOZO.DAL {
             } else {
                 strSql.Append("order by T.WS_ID desc");
             }
-            strSql.Append(")AS Row, T.*  from pt_wagesetting T ");
+            strSql.Append(")AS `Row`, T.*  from pt_wagesetting T ");
             if (!string.IsNullOrEmpty(strWhere.Trim())) {
                 strSql.Append(" WHERE " + strWhere);
             }
             strSql.Append(" ) TT");
-            strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
+            strSql.AppendFormat(" WHERE TT.`Row` between {0} and {1}", startIndex, endIndex);
             return ZENNOZO.DBUtility.DbHelperMySQL.Query(strSql.ToString());
         }
 
