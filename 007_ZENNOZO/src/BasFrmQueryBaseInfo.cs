@@ -11,7 +11,7 @@ namespace ZENNOZO
     {
         private eBaseInfokey key;
         /// <summary>
-        /// Holds the entry last picked with the mouse; edit and delete both act on it.
+        /// Holds the entry last picked in the tree; edit and delete both act on it.
         /// </summary>
         private SystemBaseInfo sbi = new SystemBaseInfo();
 
@@ -171,9 +171,9 @@ namespace ZENNOZO
         //选择节点内容改变
         private void tvBaseInfoView_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Only a mouse selection updates sbi, so a node reached by keyboard leaves the
-            // previous entry as the target of edit and delete.
-            if (e.Action == TreeViewAction.ByMouse)
+            // A mouse or keyboard selection updates sbi, so the highlighted node is the target of
+            // edit and delete.
+            if (e.Action == TreeViewAction.ByMouse || e.Action == TreeViewAction.ByKeyboard)
             {
                 TreeNode tn = e.Node;
                 string Ctn = tn.Text;
@@ -196,9 +196,12 @@ namespace ZENNOZO
         {
             // Any failure in the delete or reload is reported as the entry still having dependent
             // data.
+            if (sbi == null || sbi.Code == null)
+                return;
             try
             {
                 DbOperBas.sdb.DeleteBaseInfo(sbi.Code);
+                sbi = null;
                 tvBaseInfoView.Nodes.Clear();
                 getLoadData();
             }
@@ -267,7 +270,10 @@ namespace ZENNOZO
 
         private void TSMIDel_Click(object sender, EventArgs e)
         {
+            if (sbi == null || sbi.Code == null)
+                return;
             DbOperBas.sdb.DeleteBaseInfo(sbi.Code);
+            sbi = null;
             tvBaseInfoView.Nodes.Clear();
             getLoadData();
         }

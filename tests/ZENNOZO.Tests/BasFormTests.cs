@@ -66,6 +66,15 @@ namespace ZENNOZO.Tests {
             Click(f, "TSBDel_Click");
             Assert.Null(bas.GetModelBaseInfo("QB01_27"));
             Assert.Equal(4, tv.Nodes[0].Nodes.Count);
+            // The entry reached with the keyboard after a click on another is the one deleted; with
+            // the root picked, 删除 does nothing.
+            Ui.Call(f, "tvBaseInfoView_AfterSelect", tv, new TreeViewEventArgs(tv.Nodes[0].Nodes[1], TreeViewAction.ByMouse));
+            Ui.Call(f, "tvBaseInfoView_AfterSelect", tv, new TreeViewEventArgs(tv.Nodes[0].Nodes[2], TreeViewAction.ByKeyboard));
+            Click(f, "TSMIDel_Click");
+            Assert.Equal(new[] { "前台", "美发部", "管理部" }, Names(tv.Nodes[0]));
+            Ui.Call(f, "tvBaseInfoView_AfterSelect", tv, new TreeViewEventArgs(tv.Nodes[0], TreeViewAction.ByMouse));
+            Click(f, "TSMIDel_Click");
+            Assert.Equal(3, tv.Nodes[0].Nodes.Count);
             f.Dispose();
         }
 
