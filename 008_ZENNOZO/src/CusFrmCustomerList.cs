@@ -150,7 +150,9 @@ namespace ZENNOZO
         /// <param name="e"></param>
         private void dgvCustomerCard_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            string str = dgvCustomerCard.SelectedRows[0].Cells[0].ToString();
+            if (dgvCustomerCard.SelectedRows.Count == 0)
+                return;
+            string str = Convert.ToString(dgvCustomerCard.SelectedRows[0].Cells[0].Value);
             MessageBox.Show(str);
         }
 
