@@ -42,8 +42,8 @@ namespace ZENNOZO
             try
             {
                 // Item is looked up by its display name in both branches. If no active item has
-                // that name, Rows[0] throws and the empty catch leaves the dialog open with
-                // nothing saved.
+                // that name, Rows[0] throws and the catch shows the error and leaves the dialog
+                // open with nothing saved.
                 if (this.flag == 0)
                 {
                     DataTable dsDynamic = iDB.GetListSalaryItem("ItemName='" + this.dynamic.ToString().Replace("'", "''") + "' and ShopCodeNo='" + this._shopCodeNo + "'").Tables[0];
@@ -60,7 +60,7 @@ namespace ZENNOZO
                     if (!string.IsNullOrEmpty(txtDyNamic.Text.Trim()))
                     {
                         // Blank input passes this check. Convert.ToDecimal then throws and the
-                        // catch swallows it, so a blank value saves nothing. Invalid text returns
+                        // catch shows the error, so a blank value saves nothing. Invalid text returns
                         // without any message.
                         if (!PageValidate.IsNumberSign(txtDyNamic.Text) && !PageValidate.IsDecimal(txtDyNamic.Text))
                             return;
@@ -115,8 +115,9 @@ namespace ZENNOZO
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
