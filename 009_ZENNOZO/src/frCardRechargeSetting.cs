@@ -332,9 +332,9 @@ namespace ZENNOZO
             object ActiveCardTOPercent = dgvEmpPercentageList.CurrentRow.Cells[4].Value;
             object InjectCardTOFixed = dgvEmpPercentageList.CurrentRow.Cells[5].Value;
             object InjectCardTOPercent = dgvEmpPercentageList.CurrentRow.Cells[6].Value;
-            // CardID and CategoryID come from the fields last set by
-            // dgvEmpPercentageList_CellClick. The binding loop also writes these fields, leaving
-            // the last row's values in them, so the click on the edited row must come first.
+            // CardID, CategoryID and the record ID are read again from the edited row, as a click
+            // on it does, because the binding loop leaves the last row's values in these fields.
+            dgvEmpPercentageList_CellClick(sender, e);
             EmpCardTakeOff emp = new EmpCardTakeOff();
             emp.CategoryID = Utils.ToInt32(CategoryID);
             emp.MakeDT = DateTime.Now;
@@ -397,6 +397,7 @@ namespace ZENNOZO
             object InjectCardTOFixed = DgvDataBaseCardType.CurrentRow.Cells[5].Value;
             object InjectCardTOPercent = DgvDataBaseCardType.CurrentRow.Cells[6].Value;
 
+            DgvDataBaseCardType_CellClick(sender, e);
             Emprolecardtakeoff emp = new Emprolecardtakeoff();
             emp.CategoryID = Utils.ToInt32(CategoryID);
             emp.RoleCode = DgvDataBase.CurrentRow.Cells["Column1"].Value.ToString();

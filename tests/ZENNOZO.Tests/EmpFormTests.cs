@@ -173,6 +173,7 @@ namespace ZENNOZO.Tests {
         public void CardSaleCommissionIsEitherAPercentOrAFixedAmount() {
             PubConstant.ShopCodeNo = "CR01";
             DbOperBas.sdb.AddBaseInfo(new SystemBaseInfo { Code = "CR01_r", Name = "店长", BaseInfoTypeName = "职务", ShopCodeNo = "CR01" });
+            DbOperBas.sdb.AddBaseInfo(new SystemBaseInfo { Code = "CR01_s", Name = "技师", BaseInfoTypeName = "职务", ShopCodeNo = "CR01" });
             Sql("insert into pt_cardcategory(CategoryID,CategoryName,ShopCodeNo) values(94001,'储值卡','CR01')");
             Sql("insert into pt_card(CardID,CategoryID,CardName,State,ShopCodeNo) values(94001,94001,'CR01金卡',1,'CR01')");
             var f = new frCardRechargeSetting();
@@ -195,6 +196,16 @@ namespace ZENNOZO.Tests {
             edit(6, "150");
             Assert.Equal(0, rate().InjectCardTOPercent);
             Assert.Single(emp.GetListEmprolecardtakeoff("ShopCodeNo='CR01'").Tables[0].Rows);
+            // Another role chosen, then its rate typed without a click on the card: that role gets
+            // its own record and the first role's stays.
+            DataGridView roles = Ui.Get<DataGridView>(f, "DgvDataBase");
+            roles.CurrentCell = roles.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Column1"].Value.ToString() == "CR01_s").Cells["Column1"];
+            Click(f, "DgvDataBase_Click");
+            cards.CurrentCell = cards.Rows[0].Cells[3];
+            cards.Rows[0].Cells[3].Value = "20";
+            Ui.Call(f, "DgvDataBaseCardType_CellEndEdit", cards, new DataGridViewCellEventArgs(3, 0));
+            Assert.Equal(30, rate().ActiveCardTOFixed);
+            Assert.Equal(20, emp.GetEmprolecardtakeoffByWhere("RoleCode='CR01_s' and CardID=94001").ActiveCardTOFixed);
             f.Dispose();
 
             // An employee's own record: entering a percent clears the fixed amount, bad input becomes 0.
