@@ -348,10 +348,17 @@ namespace ZENNOZO
                     else
                     {
                         // This local hides the rowIndex field, so the field is never changed by a
-                        // delete. A delete shifts table row indexes, while DicTable keys stay the
-                        // same.
+                        // delete. A delete shifts table row indexes, and DicTable keys are shifted
+                        // to match.
                         int rowIndex = dataGridView1.CurrentCell.RowIndex;
                         datatable.Rows.RemoveAt(rowIndex);
+                        Dictionary<int, DataTable> shifted = new Dictionary<int, DataTable>();
+                        foreach (KeyValuePair<int, DataTable> pair in DicTable)
+                        {
+                            if (pair.Key < rowIndex) shifted.Add(pair.Key, pair.Value);
+                            else if (pair.Key > rowIndex) shifted.Add(pair.Key - 1, pair.Value);
+                        }
+                        DicTable = shifted;
                         dataGridView1.DataSource = datatable;
 
                     }
@@ -421,8 +428,8 @@ namespace ZENNOZO
         private void dataGridView2_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // The value is only saved after a row in the main grid has been clicked, which sets
-            // rowIndex. Rows past index 2 are not copied.
-            if (rowIndex != -1)
+            // rowIndex. Rows past index 2 are not copied. Bound columns are saved by the binding.
+            if (rowIndex != -1 && !dataGridView2.Columns[e.ColumnIndex].IsDataBound)
             {
                 object Value1 = dataGridView2.CurrentCell.Value;
                 if (e.RowIndex == 0)
@@ -460,9 +467,8 @@ namespace ZENNOZO
 
             qrCodeEncoder.QRCodeErrorCorrect = QRCodeEncoder.ERROR_CORRECTION.M;
 
-            string result = "www.baidu.com";
-            // The text box input is passed in but not used; the fixed string is encoded as GB2312
-            // bytes.
+            string result = txt_QrCode;
+            // The text box input is encoded as GB2312 bytes.
             Bitmap codeBitmap = qrCodeEncoder.Encode(result.ToString(), Encoding.GetEncoding("GB2312"));
             Image image = codeBitmap;
             object missing = System.Reflection.Missing.Value;
