@@ -81,11 +81,11 @@ namespace ZENNOZO
                             sole.CommBasicData = Utils.ToDecimal(Cashier.dgvServicesName.Rows[ii].Cells[7].Value.ToString());
                             DataTable dt = CreateEmp();
 
-                            // Only the first emp rows are copied, so staff rows with a name must
-                            // come before blank ones. For rows A, "", B the count is 2, so A and
-                            // the blank row are copied and B is not.
-                            for (int k = 0; k < emp; k++)
+                            // Only staff rows with a name are copied; blank rows are skipped
+                            // wherever they appear.
+                            for (int k = 0; k < temp.Value.Rows.Count; k++)
                             {
+                                if (string.IsNullOrEmpty(temp.Value.Rows[k]["EmpName"] + "")) continue;
                                 DataRow r = dt.NewRow();
                                 r["OrderItemID"] = temp.Value.Rows[k]["OrderItemID"];
                                 r["ItemWorkName"] = temp.Value.Rows[k]["ItemWorkName"];
@@ -136,8 +136,9 @@ namespace ZENNOZO
                         sole.CommBasicData = Utils.ToDecimal(Cashier.dgvProductSole.Rows[ii].Cells[7].Value.ToString());
                         DataTable dt = CreateEmp();
 
-                        for (int k = 0; k < emp; k++)
+                        for (int k = 0; k < temp.Value.Rows.Count; k++)
                         {
+                            if (string.IsNullOrEmpty(temp.Value.Rows[k]["EmpName"] + "")) continue;
                             DataRow r = dt.NewRow();
                             r["OrderItemID"] = temp.Value.Rows[k]["OrderItemID"];
                             r["ItemWorkName"] = temp.Value.Rows[k]["ItemWorkName"];
