@@ -477,6 +477,10 @@ namespace ZENNOZO
 
                     }
                 }
+                else
+                {
+                    return false;
+                }
 
                 return true;
             }
@@ -519,8 +523,9 @@ namespace ZENNOZO
                     m.CustomerCode = cbxID.SelectedValue.ToString();
                 }
 
-                // Lines are written only after the header insert succeeds. A failed line insert is
-                // skipped without stopping the loop, and the method still returns true.
+                // Lines are written only after the header insert succeeds, or the method returns
+                // false. A failed line insert is skipped without stopping the loop, and the method
+                // still returns true.
                 if (iDB.ProAddInStorage(m))
                 {
                     //单据添加成功后再保存产品信息
@@ -549,10 +554,7 @@ namespace ZENNOZO
                                 if (iDB.ProExistsProduct(" PID='" + Convert.ToInt32(pID) + "'"))//判断是否有该产品
                                 {
                                     InvoProduct product = iDB.ProGetProductModel(Convert.ToInt32(pID));
-                                    // The count is read from the cell again here, so an empty
-                                    // Count cell throws at this point even though the line itself
-                                    // was stored with 0.
-                                    product.Count += Convert.ToInt32(dgvInStorageItem.Rows[i].Cells["Count"].Value.ToString());
+                                    product.Count += item.Count;
                                     iDB.ProUpdateProduct(product);
                                 }
                                 else
@@ -561,7 +563,7 @@ namespace ZENNOZO
                                     InvoProduct p = new InvoProduct();
                                     p.PID = Convert.ToInt32(pID);
                                     p.CostPrice = Convert.ToDecimal(dgvInStorageItem.Rows[i].Cells["CostPrice"].Value.ToString());
-                                    p.Count = Convert.ToInt32(dgvInStorageItem.Rows[i].Cells["Count"].Value.ToString());
+                                    p.Count = item.Count;
 
                                     p.InCreater = m.Creater;
                                     p.InCreaterDate = DateTime.Now;
@@ -591,6 +593,10 @@ namespace ZENNOZO
                         }
 
                     }
+                }
+                else
+                {
+                    return false;
                 }
 
                 return true;

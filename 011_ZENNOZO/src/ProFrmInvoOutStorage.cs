@@ -442,6 +442,13 @@ namespace ZENNOZO
                             else
                             {
                                 InvoProduct product = iDB.ProGetProductModel(Convert.ToInt32(pID));
+                                for (int j = 0; j < i; j++)
+                                {
+                                    if (dgvOutStorageItem.Rows[j].Cells["PID"].Value.ToString() == pID && dgvOutStorageItem.Rows[j].Cells["Count"].Value.ToString() != "")
+                                    {
+                                        Num += Convert.ToInt32(dgvOutStorageItem.Rows[j].Cells["Count"].Value.ToString());
+                                    }
+                                }
                                 if(product.Count < Num)
                                 {
                                     MessageBox.Show("该产品库存数量不足！", "保存提示");
@@ -578,8 +585,8 @@ namespace ZENNOZO
                     model.SupID = Convert.ToInt32(cbxID.SelectedValue.ToString());
                 }
 
-                // If the header insert fails, no items are written and the method still returns
-                // true.
+                // If the header insert fails, no items are written and the method returns
+                // false.
                 if (iDB.ProAddOutStorage(model)) 
                 {
                     for (int i = 0; i < dgvOutStorageItem.RowCount; i++)
@@ -606,11 +613,11 @@ namespace ZENNOZO
                                 if (iDB.ProExistsProduct(" PID='" + pID + "'"))
                                 {
                                     InvoProduct product = iDB.ProGetProductModel(Convert.ToInt32(pID));
-                                    if (product.Count >= Convert.ToInt32(dgvOutStorageItem.Rows[i].Cells["Count"].Value.ToString()))
+                                    if (product.Count >= modelItem.Count)
                                     {
                                         // Example: stock 10 and quantity 3 leave 7. Equal values
                                         // leave 0.
-                                        product.Count = product.Count - Convert.ToInt32(dgvOutStorageItem.Rows[i].Cells["Count"].Value.ToString());
+                                        product.Count = product.Count - modelItem.Count;
                                         iDB.ProUpdateProduct(product);
                                     }
                                 }
@@ -618,6 +625,10 @@ namespace ZENNOZO
                             }
                         }
                     }
+                }
+                else
+                {
+                    return false;
                 }
 
                 return true;

@@ -102,6 +102,14 @@ namespace ZENNOZO.Tests {
                 Click(f, "上条");
                 Assert.Equal(new[] { Today + "0001", "甲S7A", "5" }, new[] { Text(f, "lblNo"), Text(f, "cbxCode"), Column(Lines(f), "Count").Single() });
                 Assert.Equal(new[] { "该单据已保存！" }, Click(f, "保存"));
+
+                // A line whose quantity is cleared is stored with 0 and adds nothing to stock.
+                Click(f, "新建");
+                Pick(f, "cbxID", 0);
+                Ui.Call(f, "GetSuppProduct", pid);
+                Lines(f).CurrentRow.Cells["Count"].Value = "";
+                Assert.Equal(new[] { "保存成功！" }, Click(f, "保存"));
+                Assert.Equal(8, Stock(pid));
             }
         }
 
@@ -127,6 +135,16 @@ namespace ZENNOZO.Tests {
                 Assert.Equal(new[] { "库存里不存在该产品！" }, Click(f, "保存"));
                 Pick(f, "cbxID", 1);
                 Ui.Call(f, "新建ToolStripButton_Click", null, EventArgs.Empty);
+                // Two lines of one product are refused when together they are more than its stock.
+                Line(f, pid, 3, 4m);
+                Line(f, pid, 3, 4m);
+                Assert.Equal(new[] { "该产品库存数量不足！" }, Click(f, "保存"));
+                Ui.Call(f, "新建ToolStripButton_Click", null, EventArgs.Empty);
+                // A line whose quantity is cleared is stored with 0 and takes nothing from stock.
+                Ui.Call(f, "GetSuppProduct", pid);
+                Lines(f).CurrentRow.Cells["Count"].Value = "";
+                Assert.Equal(new[] { "保存成功！" }, Click(f, "保存"));
+                Assert.Equal(4, Stock(pid));
                 Pick(f, "cbxID", 1);
                 Assert.Equal(new[] { "保存成功！" }, Save(f, pid, 4));
                 Click(f, "最后");
