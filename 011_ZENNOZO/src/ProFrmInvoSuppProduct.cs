@@ -771,7 +771,7 @@ namespace ZENNOZO
 
         private void 停用ToolStripButton_Click(object sender, EventArgs e)
         {
-            if (this.pID > 0)
+            if ((this.pID > 0) && (this.dgvSuppProduct.SelectedRows.Count > 0))
             {
                 InvoSuppProduct model = this.iDB.ProGetSuppProductModel(this.pID);
                 // The new state is chosen from the button caption, not from the row itself. The
@@ -821,8 +821,8 @@ namespace ZENNOZO
 
         private void 修改ToolStripButton_Click(object sender, EventArgs e)
         {
-            // Edit only opens once a row has been selected.
-            if (this.pID > 0)
+            // Edit only opens once a row has been selected and is still shown.
+            if ((this.pID > 0) && (this.dgvSuppProduct.SelectedRows.Count > 0))
             {
                 ProFrmSetSuppProduct product = new ProFrmSetSuppProduct(this, this.typeCode, this.pID);
                 product.ShowDialog();
