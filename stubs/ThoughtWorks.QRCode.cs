@@ -1,5 +1,5 @@
 // Stand-in for the ThoughtWorks.QRCode library (QRCodeEncoder, QRCodeDecoder, QRCodeBitmapImage),
-// which can't be had here. It has only the members 010's frDataGiridViewTest calls and hands the
+// which can't be had here. It has only the members frDataGiridViewTest calls and hands the
 // work on to served packages: QRCoder draws the code, ZXing.Net reads it back.
 // The text is always written in byte mode, as the bytes of the given encoding; QRCodeEncodeMode
 // and QRCodeVersion are kept but the symbol size is always the smallest that fits.

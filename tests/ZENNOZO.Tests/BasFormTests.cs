@@ -12,7 +12,7 @@ using ZENNOZO.Model;
 namespace ZENNOZO.Tests {
 
     /// <summary>
-    /// The base-data screens (007 and the base-data dialogs of the main menu), driven as a person would.
+    /// The base-data screens and the base-data dialogs of the main menu, driven as a person would.
     /// </summary>
     public class BasFormTests {
         private readonly DbAccessBas bas = new DbAccessBas();

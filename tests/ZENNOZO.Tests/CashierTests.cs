@@ -77,7 +77,7 @@ namespace ZENNOZO.Tests {
             return values.Select(v => (object)v).ToArray();
         }
 
-        // The day report's takings (012/frmRepFeeDay.cs) of the shop's cashier "tester" today.
+        // The day report's takings (frmRepFeeDay) of the shop's cashier "tester" today.
         private static object[] DayReport(string shop) {
             DataRow r = DbHelperMySQL.Query("select sum(pt_order.CardPayMoney),sum(pt_order.DirectPayMoney),sum(pt_order.BankPayMoney) FROM pt_order where  IsCombination=0 and IsBlankOut=0 and IsBlance=1  and shopcodeno='"
                 + shop + "'  and makeorderuser='tester' and date(orderdate)='" + DateTime.Now.ToString("yyyy-MM-dd") + "'").Tables[0].Rows[0];

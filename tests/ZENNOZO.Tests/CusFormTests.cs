@@ -12,7 +12,7 @@ using M = ZENNOZO.Model;
 namespace ZENNOZO.Tests {
 
     /// <summary>
-    /// The member-card windows (008) driven as the operator uses them, each test in a shop of its own.
+    /// The member-card windows driven as the operator uses them, each test in a shop of its own.
     /// </summary>
     public class CusFormTests {
         private readonly DBAccessCus cus = new DBAccessCus();
