@@ -20,7 +20,7 @@ namespace ZENNOZO.DAL
       stringBuilder.Append("select count(1) from pt_orderserviceitem");
       stringBuilder.Append(" where OrderItemID=@OrderItemID");
       MySqlParameter[] parameters = new MySqlParameter[1]{ new MySqlParameter("@OrderItemID", MySqlDbType.Int32) };
-      parameters[0].Value = (object) OrderItemID;
+      parameters[0].Value = OrderItemID;
       return DbHelperMySQL.Exists(stringBuilder.ToString(), parameters);
     }
 
@@ -32,24 +32,24 @@ namespace ZENNOZO.DAL
       stringBuilder.Append(" values (");
       stringBuilder.Append("@OID,@ServiceItemName,@BarCode,@SimpleCode,@Unit,@Times,@Price,@TotalPrice,@Discount,@DisTotalPrice,@IsBlance,@IsCombination,@RakeOffEmpNo,@RakeOffEmp,@MakeDT,@ServiceItemCode,@ShopCodeNo,@ServiceType)");
       MySqlParameter[] parameters = new MySqlParameter[18]{ new MySqlParameter("@OID", MySqlDbType.Int32, 11), new MySqlParameter("@ServiceItemName", MySqlDbType.VarChar, 50), new MySqlParameter("@BarCode", MySqlDbType.VarChar, 50), new MySqlParameter("@SimpleCode", MySqlDbType.VarChar, 50), new MySqlParameter("@Unit", MySqlDbType.VarChar, 10), new MySqlParameter("@Times", MySqlDbType.Int32, 11), new MySqlParameter("@Price", MySqlDbType.Decimal, 18), new MySqlParameter("@TotalPrice", MySqlDbType.Decimal, 18), new MySqlParameter("@Discount", MySqlDbType.Decimal, 18), new MySqlParameter("@DisTotalPrice", MySqlDbType.Float, 8), new MySqlParameter("@IsBlance", MySqlDbType.Int32, 1), new MySqlParameter("@IsCombination", MySqlDbType.Int32, 1), new MySqlParameter("@RakeOffEmpNo", MySqlDbType.VarChar, 50), new MySqlParameter("@RakeOffEmp", MySqlDbType.VarChar, 50), new MySqlParameter("@MakeDT", MySqlDbType.DateTime), new MySqlParameter("@ServiceItemCode", MySqlDbType.VarChar, 50), new MySqlParameter("@ShopCodeNo", MySqlDbType.VarChar, 50), new MySqlParameter("@ServiceType", MySqlDbType.VarChar, 50) };
-      parameters[0].Value = (object) model.OID;
-      parameters[1].Value = (object) model.ServiceItemName;
-      parameters[2].Value = (object) model.BarCode;
-      parameters[3].Value = (object) model.SimpleCode;
-      parameters[4].Value = (object) model.Unit;
-      parameters[5].Value = (object) model.Times;
-      parameters[6].Value = (object) model.Price;
-      parameters[7].Value = (object) model.TotalPrice;
-      parameters[8].Value = (object) model.Discount;
-      parameters[9].Value = (object) model.DisTotalPrice;
-      parameters[10].Value = (object) model.IsBlance;
-      parameters[11].Value = (object) model.IsCombination;
-      parameters[12].Value = (object) model.RakeOffEmpNo;
-      parameters[13].Value = (object) model.RakeOffEmp;
-      parameters[14].Value = (object) model.MakeDT;
-      parameters[15].Value = (object) model.ServiceItemCode;
-      parameters[16].Value = (object) model.ShopCodeNo;
-      parameters[17].Value = (object) model.ServiceType;
+      parameters[0].Value = model.OID;
+      parameters[1].Value = model.ServiceItemName;
+      parameters[2].Value = model.BarCode;
+      parameters[3].Value = model.SimpleCode;
+      parameters[4].Value = model.Unit;
+      parameters[5].Value = model.Times;
+      parameters[6].Value = model.Price;
+      parameters[7].Value = model.TotalPrice;
+      parameters[8].Value = model.Discount;
+      parameters[9].Value = model.DisTotalPrice;
+      parameters[10].Value = model.IsBlance;
+      parameters[11].Value = model.IsCombination;
+      parameters[12].Value = model.RakeOffEmpNo;
+      parameters[13].Value = model.RakeOffEmp;
+      parameters[14].Value = model.MakeDT;
+      parameters[15].Value = model.ServiceItemCode;
+      parameters[16].Value = model.ShopCodeNo;
+      parameters[17].Value = model.ServiceType;
       return DbHelperMySQL.ExecuteSql(stringBuilder.ToString(), parameters) > 0;
     }
 
@@ -77,25 +77,25 @@ namespace ZENNOZO.DAL
       stringBuilder.Append("ServiceType=@ServiceType");
       stringBuilder.Append(" where OrderItemID=@OrderItemID");
       MySqlParameter[] parameters = new MySqlParameter[19]{ new MySqlParameter("@OID", MySqlDbType.Int32, 11), new MySqlParameter("@ServiceItemName", MySqlDbType.VarChar, 50), new MySqlParameter("@BarCode", MySqlDbType.VarChar, 50), new MySqlParameter("@SimpleCode", MySqlDbType.VarChar, 50), new MySqlParameter("@Unit", MySqlDbType.VarChar, 10), new MySqlParameter("@Times", MySqlDbType.Int32, 11), new MySqlParameter("@Price", MySqlDbType.Decimal, 18), new MySqlParameter("@TotalPrice", MySqlDbType.Decimal, 18), new MySqlParameter("@Discount", MySqlDbType.Decimal, 18), new MySqlParameter("@DisTotalPrice", MySqlDbType.Float, 8), new MySqlParameter("@IsBlance", MySqlDbType.Int32, 1), new MySqlParameter("@IsCombination", MySqlDbType.Int32, 1), new MySqlParameter("@RakeOffEmpNo", MySqlDbType.VarChar, 50), new MySqlParameter("@RakeOffEmp", MySqlDbType.VarChar, 50), new MySqlParameter("@MakeDT", MySqlDbType.DateTime), new MySqlParameter("@ServiceItemCode", MySqlDbType.VarChar, 50), new MySqlParameter("@ShopCodeNo", MySqlDbType.VarChar, 50), new MySqlParameter("@ServiceType", MySqlDbType.VarChar, 50), new MySqlParameter("@OrderItemID", MySqlDbType.Int32, 11) };
-      parameters[0].Value = (object) model.OID;
-      parameters[1].Value = (object) model.ServiceItemName;
-      parameters[2].Value = (object) model.BarCode;
-      parameters[3].Value = (object) model.SimpleCode;
-      parameters[4].Value = (object) model.Unit;
-      parameters[5].Value = (object) model.Times;
-      parameters[6].Value = (object) model.Price;
-      parameters[7].Value = (object) model.TotalPrice;
-      parameters[8].Value = (object) model.Discount;
-      parameters[9].Value = (object) model.DisTotalPrice;
-      parameters[10].Value = (object) model.IsBlance;
-      parameters[11].Value = (object) model.IsCombination;
-      parameters[12].Value = (object) model.RakeOffEmpNo;
-      parameters[13].Value = (object) model.RakeOffEmp;
-      parameters[14].Value = (object) model.MakeDT;
-      parameters[15].Value = (object) model.ServiceItemCode;
-      parameters[16].Value = (object) model.ShopCodeNo;
-      parameters[17].Value = (object) model.ServiceType;
-      parameters[18].Value = (object) model.OrderItemID;
+      parameters[0].Value = model.OID;
+      parameters[1].Value = model.ServiceItemName;
+      parameters[2].Value = model.BarCode;
+      parameters[3].Value = model.SimpleCode;
+      parameters[4].Value = model.Unit;
+      parameters[5].Value = model.Times;
+      parameters[6].Value = model.Price;
+      parameters[7].Value = model.TotalPrice;
+      parameters[8].Value = model.Discount;
+      parameters[9].Value = model.DisTotalPrice;
+      parameters[10].Value = model.IsBlance;
+      parameters[11].Value = model.IsCombination;
+      parameters[12].Value = model.RakeOffEmpNo;
+      parameters[13].Value = model.RakeOffEmp;
+      parameters[14].Value = model.MakeDT;
+      parameters[15].Value = model.ServiceItemCode;
+      parameters[16].Value = model.ShopCodeNo;
+      parameters[17].Value = model.ServiceType;
+      parameters[18].Value = model.OrderItemID;
       return DbHelperMySQL.ExecuteSql(stringBuilder.ToString(), parameters) > 0;
     }
 
@@ -105,7 +105,7 @@ namespace ZENNOZO.DAL
       stringBuilder.Append("delete from pt_orderserviceitem ");
       stringBuilder.Append(" where OrderItemID=@OrderItemID");
       MySqlParameter[] parameters = new MySqlParameter[1]{ new MySqlParameter("@OrderItemID", MySqlDbType.Int32) };
-      parameters[0].Value = (object) OrderItemID;
+      parameters[0].Value = OrderItemID;
       return DbHelperMySQL.ExecuteSql(stringBuilder.ToString(), parameters) > 0;
     }
 
@@ -132,12 +132,12 @@ namespace ZENNOZO.DAL
       stringBuilder.Append("select OrderItemID,OID,ServiceItemName,BarCode,SimpleCode,Unit,Times,Price,TotalPrice,Discount,DisTotalPrice,IsBlance,IsCombination,RakeOffEmpNo,RakeOffEmp,MakeDT,ServiceItemCode,ShopCodeNo,ServiceType from pt_orderserviceitem ");
       stringBuilder.Append(" where OrderItemID=@OrderItemID");
       MySqlParameter[] parameters = new MySqlParameter[1]{ new MySqlParameter("@OrderItemID", MySqlDbType.Int32) };
-      parameters[0].Value = (object) OrderItemID;
+      parameters[0].Value = OrderItemID;
       ZENNOZO.Model.OrderServiceItem model = new ZENNOZO.Model.OrderServiceItem();
       DataSet dataSet = DbHelperMySQL.Query(stringBuilder.ToString(), parameters);
       if (dataSet.Tables[0].Rows.Count > 0)
         return this.DataRowToModel(dataSet.Tables[0].Rows[0]);
-      return (ZENNOZO.Model.OrderServiceItem) null;
+      return null;
     }
 
     public ZENNOZO.Model.OrderServiceItem DataRowToModel(DataRow row)
@@ -222,7 +222,7 @@ namespace ZENNOZO.DAL
       if (!string.IsNullOrEmpty(strWhere.Trim()))
         stringBuilder.Append(" WHERE " + strWhere);
       stringBuilder.Append(" ) TT");
-      stringBuilder.AppendFormat(" WHERE TT.`Row` between {0} and {1}", (object) startIndex, (object) endIndex);
+      stringBuilder.AppendFormat(" WHERE TT.`Row` between {0} and {1}", startIndex, endIndex);
       return DbHelperMySQL.Query(stringBuilder.ToString());
     }
 
