@@ -4,11 +4,11 @@ using ZENNOZO.Model;
 using ZENNOZO.DAL;
 namespace ZENNOZO.BLL
 {
-	public class B_C1ustomer
+	public class B_Customer
 	{
 		private readonly ZENNOZO.DAL.Customer dal=new ZENNOZO.DAL.Customer();
 
-        public B_C1ustomer()
+        public B_Customer()
 		{}
 		public bool Exists(string CustomerCode)
 		{
