@@ -36,30 +36,30 @@ namespace ZENNOZO
             string str1 = "";
             string str2 = "";
 
-            // Needs at least one card; an empty card table throws here. The first card's subquery
-            // is the base that every other card joins onto.
+            // Needs at least one card; an empty card table throws here. Every card's subquery is
+            // left-joined onto sysids, the items priced for any card under the chosen type.
             string cardName = QuoteIdentifier(cards.Rows[0]["CardName"] as string);
             int cardID = (int)cards.Rows[0]["CardId"];
 
             // 卡1价格左外连接语句
-            str1 += string.Format("{0}.ItemId,{0}.typename,{0}.{0}", cardName);
+            str1 += string.Format("sysids.ItemId,{0}.typename,{0}.{0}", cardName);
 
             // sysprice虚表中要查询的列
             string str3 = string.Format("{0}.typename,{0}.{1}", "sysprice", cardName);
 
             str2 = string.Format
-                (@"(select ItemId,typename,price as {0} 
+                (@"(select distinct ItemId from pt_systemitemprice where TypeName = '{1}' and shopcodeno= '"+BasPubAtts.shopCodeNo+@"') as sysids
+                   left join (select ItemId,typename,price as {0} 
                                    from pt_systemitemprice 
-                                   where CardId={2} and TypeName = '{1}' and shopcodeno= '"+BasPubAtts.shopCodeNo+"')as {0} ",
+                                   where CardId={2} and TypeName = '{1}' and shopcodeno= '"+BasPubAtts.shopCodeNo+"')as {0} on sysids.itemid = {0}.itemid ",
                     cardName, sTypeName, cardID);
 
             int cardsCount = cards.Rows.Count;
 
             if(cardsCount>1)
             {
-                // Each further card is left-joined onto the first card's subquery on itemid, so a
-                // later card's price shows only where the first card has a price row for that
-                // item.
+                // Each further card is left-joined onto sysids on itemid, so its price shows even
+                // where the first card has no price row for that item.
                 for (int i = 1; i < cardsCount; i++)
                 {
                     DataRow curCard = cards.Rows[i];
@@ -75,13 +75,13 @@ namespace ZENNOZO
                                           (select ItemId,typename,Price as {0}
                                            from pt_systemitemprice 
                                            where cardid={3} and typename = '{1}' and shopcodeno= '"+BasPubAtts.shopCodeNo+@"' )as {0}
-                                           on {2}.itemid = {0}.itemid",
+                                           on sysids.itemid = {0}.itemid",
                                            curCardName, sTypeName, cardName, curCardID);
                 }
             }
 
             
-            // With cards A and B, str1 becomes "`A`.ItemId,`A`.typename,`A`.`A`,`B`.`B`" and str3
+            // With cards A and B, str1 becomes "sysids.ItemId,`A`.typename,`A`.`A`,`B`.`B`" and str3
             // becomes "sysprice.typename,sysprice.`A`,sysprice.`B`".
             str2 = string.Format
                         (@"select {0} 

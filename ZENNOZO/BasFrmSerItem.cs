@@ -83,6 +83,7 @@ namespace ZENNOZO
             if (tvSerItem.SelectedNode == tvSerItem.TopNode)
             {
                 dataGridViewInit(" ShopCodeNo = '" + BasPubAtts.shopCodeNo + "' ");
+                sbi = null;
             }
             else
             {
@@ -124,7 +125,8 @@ namespace ZENNOZO
 
             BasFrmSerItemSet BasFrmSerItemSet = new BasFrmSerItemSet(null);//开新增服务项目窗口
             BasFrmSerItemSet.ShowDialog();
-            dataGridViewInit("ParentCode = '" + sbi.Code + "' and ShopCodeNo='" + BasPubAtts.shopCodeNo + "' ");
+            // With no category picked (or none found for the picked node) every item of the shop is shown.
+            dataGridViewInit((sbi == null || sbi.Code == null ? "" : "ParentCode = '" + sbi.Code + "' and ") + "ShopCodeNo='" + BasPubAtts.shopCodeNo + "' ");
         }
         #endregion
 
@@ -227,7 +229,7 @@ namespace ZENNOZO
             {
                 DataGridViewRow dgr = GVSerItem.SelectedRows[0];
                 DbOperBas.sdb.DeleteSerItem((int)dgr.Cells[0].Value);
-                dataGridViewInit("ParentCode = '" + sbi.Code + "' and ShopCodeNo='" + BasPubAtts.shopCodeNo + "'");
+                dataGridViewInit((sbi == null || sbi.Code == null ? "" : "ParentCode = '" + sbi.Code + "' and ") + "ShopCodeNo='" + BasPubAtts.shopCodeNo + "'");
             }
             catch (Exception ex)
             {

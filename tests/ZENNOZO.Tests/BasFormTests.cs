@@ -86,15 +86,18 @@ namespace ZENNOZO.Tests {
             var f = new BasFrmSerItem();
             Ui.Run(() => f.Show());
             TreeView tv = Ui.Get<TreeView>(f, "tvSerItem");
+            DataGridView grid = Ui.Get<DataGridView>(f, "GVSerItem");
+            Action<string> add = name => Ui.Run(() => Click(f, "TSBNew_Click"), w => {
+                Ui.Get<TextBox>(w, "txtName").Text = name;
+                Ui.Get<TextBox>(w, "txtRetailPrice").Text = "30";
+                Click(w, "btnSave_Click");
+            });
+            // Added before any category is picked, the item shows among all the shop's items.
+            add("男士剪发");
+            Assert.Equal(1, grid.RowCount);
             tv.SelectedNode = tv.Nodes[0].Nodes[0];
             Ui.Call(f, "tvSerItem_AfterSelect", tv, new TreeViewEventArgs(tv.SelectedNode, TreeViewAction.ByMouse));
-            foreach (string name in new[] { "男士剪发", "女士剪发" })
-                Ui.Run(() => Click(f, "TSBNew_Click"), w => {
-                    Ui.Get<TextBox>(w, "txtName").Text = name;
-                    Ui.Get<TextBox>(w, "txtRetailPrice").Text = "30";
-                    Click(w, "btnSave_Click");
-                });
-            DataGridView grid = Ui.Get<DataGridView>(f, "GVSerItem");
+            add("女士剪发");
             Assert.Equal(2, grid.RowCount);
             SystemServiceItem item = bas.GetSerItemModelList("Name='男士剪发' and ShopCodeNo='QS01'")[0];
             Assert.Equal("QS01_c", item.ParentCode);
@@ -118,7 +121,7 @@ namespace ZENNOZO.Tests {
         [Fact]
         public void PricesAreKeptPerItemCardAndPriceKind() {
             PubConstant.ShopCodeNo = "QP01";
-            DbHelperMySQL.ExecuteSql("insert into pt_card(CardID,CardName,ShopCodeNo,State) values(93001,'QP01金卡','QP01',1)");
+            DbHelperMySQL.ExecuteSql("insert into pt_card(CardID,CardName,ShopCodeNo,State) values(93001,'QP01金卡','QP01',1),(93002,'QP01银卡','QP01',1)");
             bas.AddBaseInfo(new SystemBaseInfo { Code = "QP01_c", Name = "烫发", BaseInfoTypeName = "服务项目分类", ShopCodeNo = "QP01" });
             bas.AddBaseInfo(new SystemBaseInfo { Code = "QP01_u", Name = "次", BaseInfoTypeName = "单位", ShopCodeNo = "QP01" });
             bas.AddSerItem(new SystemServiceItem { Name = "冷烫", ParentCode = "QP01_c", UnitID = "QP01_u", IsActive = true, ShopCodeNo = "QP01" });
@@ -135,14 +138,20 @@ namespace ZENNOZO.Tests {
             // The form skips the change events that binding the kinds raises (two on .NET, fewer under Mono).
             while (Ui.Get<int>(f, "firstPriceStyleChanged") < 1) Ui.Call(f, "cbPriStyle_SelectedIndexChanged", kind, EventArgs.Empty);
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvPriSet");
-            Action<string, string> setPrice = (kindName, value) => {
+            Action<string, string, string> setCardPrice = (kindName, card, value) => {
                 kind.SelectedIndex = kind.FindStringExact(kindName);
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["服务项目"].Value.ToString() == "冷烫");
-                grid.CurrentCell = row.Cells["QP01金卡"];
+                grid.CurrentCell = row.Cells[card];
                 Ui.Call(f, "dgvPriSet_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
                 grid.CurrentCell.Value = value;
                 Ui.Call(f, "dgvPriSet_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
             };
+            Action<string, string> setPrice = (kindName, value) => setCardPrice(kindName, "QP01金卡", value);
+            // The second card's price shows, and is changed in place, where the first card has none.
+            setCardPrice("QP01会员价", "QP01银卡", "40");
+            setPrice("QP01活动价", "60");
+            setCardPrice("QP01会员价", "QP01银卡", "45");
+            Assert.Equal(45m, Assert.Single(bas.GetItemPriceModelList("CardId=93002 and ItemId=" + itemId)).Price);
             setPrice("QP01会员价", "50");
             setPrice("QP01活动价", "60");
             setPrice("QP01活动价", "70");
