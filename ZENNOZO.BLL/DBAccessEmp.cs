@@ -924,7 +924,7 @@ namespace ZENNOZO.BLL
 
         public DataSet GetAllList(string where)
         {
-            return GetList(where);
+            return GetListSalaryItem(where);
         }
         /// <summary>
         /// 获取记录总数

@@ -41,6 +41,7 @@ namespace ZENNOZO.Tests {
             Assert.False(bll.ExistsItemName("餐补", "SI02"));
             DataTable active = db.GetListSalaryItem("IsActive=0 and  ShopCodeNo='SI01'").Tables[0];
             Assert.Equal(item, Convert.ToInt32(((DataRow)Assert.Single(active.Rows))["Item"]));
+            Assert.Equal(2, bll.GetAllList("ShopCodeNo='SI01'").Tables[0].Rows.Count);
 
             // EmpConfiguration, employee mode: insert the first time, then update by OID.
             var own = new Empsalarydtitemtakeoff { Item = item, EmpNo = "SI01-1", ShopCodeNo = "SI01", Amount = 150m, ValueDT = DateTime.Today };
