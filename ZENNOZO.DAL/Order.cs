@@ -88,8 +88,10 @@ namespace ZENNOZO.DAL {
             parameters[27].Value = model.OIdentity;
             parameters[28].Value = model.MakeOrderUser;
 
-            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
-            if (rows > 0) {
+            // The new OID is read on the insert's own connection, so another terminal's bill can't be taken for it.
+            object obj = DbHelperMySQL.GetSingle(strSql.ToString() + ";select LAST_INSERT_ID()", parameters);
+            if (obj != null) {
+                model.OID = Convert.ToInt32(obj);
                 return true;
             } else {
                 return false;

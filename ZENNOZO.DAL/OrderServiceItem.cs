@@ -50,7 +50,12 @@ namespace ZENNOZO.DAL
       parameters[15].Value = model.ServiceItemCode;
       parameters[16].Value = model.ShopCodeNo;
       parameters[17].Value = model.ServiceType;
-      return DbHelperMySQL.ExecuteSql(stringBuilder.ToString(), parameters) > 0;
+      // The new key is read on the insert's own connection, so another terminal's insert can't be taken for it.
+      object obj = DbHelperMySQL.GetSingle(stringBuilder.ToString() + ";select LAST_INSERT_ID()", parameters);
+      if (obj == null)
+        return false;
+      model.OrderItemID = Convert.ToInt32(obj);
+      return true;
     }
 
     public bool Update(ZENNOZO.Model.OrderServiceItem model)

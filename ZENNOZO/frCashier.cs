@@ -484,7 +484,7 @@ namespace ZENNOZO
                     order.ShopCodeNo = ShopCodeNo;
                     if (!DbOperOrd.sdb.AddOrder(order))
                         throw new Exception();
-                    OrderID = Utils.ToInt32(DbOperOrd.sdb.GetMaxOrderId());
+                    OrderID = order.OID;
                     _flag = true;
                 }
                 OrderCustomer cust = new OrderCustomer();
@@ -533,7 +533,7 @@ namespace ZENNOZO
                 item.ShopCodeNo = ShopCodeNo;
                 item.ServiceType = r["_serviceType"] + "";
                 DbOperOrd.sdb.AddOrderServiceItem(item);
-                int itemId = Utils.ToInt32(DbOperOrd.sdb.GetMaxOrderServiceItemId());
+                int itemId = item.OrderItemID;
                 foreach (DataRow er in dic[i].Rows)
                 {
                     er["OrderItemID"] = itemId;

@@ -148,16 +148,13 @@ namespace ZENNOZO
                 if (dgvUnMerge.RowCount == 0)
 
                     btn_AddOrder.Enabled = false;
-                else
+                if (dgvMergeOrder.RowCount > 0)//右边绑定的有数据
                 {
-                    if (dgvMergeOrder.RowCount > 0)//右边绑定的有数据
-                    {
-                        btn_DeleteOrder.Enabled = true;//排除可以点击
-                    }
-                    // Adding a row can change the current merged row, so customer type and
-                    // discount are worked out again.
-                    CurrentOrderSate();//  根据当前单判断客户种类,会员卡号,状态，客户种类选择方式type
+                    btn_DeleteOrder.Enabled = true;//排除可以点击
                 }
+                // Adding a row, the last candidate too, can change the current merged row, so
+                // customer type and discount are worked out again.
+                CurrentOrderSate();//  根据当前单判断客户种类,会员卡号,状态，客户种类选择方式type
 
             }
         }
@@ -488,9 +485,8 @@ namespace ZENNOZO
 
                 if (isorder)
                 {
-                    // The new bill's id is read back as the current maximum order id. This assumes
-                    // no other order was added between AddOrder and this call.
-                    OrderNo = DbOperOrd.sdb.GetMaxOrderId();//获得订单ID
+                    // AddOrder sets the new bill's id on the order.
+                    OrderNo = order.OID.ToString();//获得订单ID
 
                     OrderCustomer AllOrderCust = new OrderCustomer();
                     AllOrderCust.AddDT = DateTime.Now;
@@ -533,10 +529,9 @@ namespace ZENNOZO
                             bool isOrderServerItem = DbOperOrd.sdb.AddOrderServiceItem(OrderService);
                             if (isOrderServerItem)
                             {
-                                // Each new item's id is again read back as the maximum id right
-                                // after its insert. ItemIds must follow the order of the table
-                                // rows.
-                                int ItemID = Utils.ToInt32(DbOperOrd.sdb.GetMaxOrderServiceItemId());
+                                // AddOrderServiceItem sets each new item's id. ItemIds must follow
+                                // the order of the table rows.
+                                int ItemID = OrderService.OrderItemID;
                                 ItemIds.Add(ItemID);//并添加OrderItemeId
                             }
                         }
@@ -601,7 +596,7 @@ namespace ZENNOZO
                             bool isOrderServerItem = DbOperOrd.sdb.AddOrderServiceItem(OrderService);
                             if (isOrderServerItem)
                             {
-                                int ItemID = Utils.ToInt32(DbOperOrd.sdb.GetMaxOrderServiceItemId());
+                                int ItemID = OrderService.OrderItemID;
                                 ItemIds.Add(ItemID);//并添加OrderItemeId
                             }
                         }

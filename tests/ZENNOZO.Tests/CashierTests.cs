@@ -140,6 +140,15 @@ namespace ZENNOZO.Tests {
                 });
                 List<string> oids = ord.GetModelListOrder(" ShopCodeNo='CSB'").Select(o => o.OID.ToString()).ToList();
 
+                // Opened from the walk-in's bill, the member's is the last candidate: adding it still
+                // loads its card discount and allows 排除.
+                using (var one = new mergeOrder(f, int.Parse(oids[1]))) {
+                    one.Show();
+                    Click(one, "btn_AddOrder_Click");
+                    Assert.Equal(0.8m, Ui.Get<decimal?>(one, "Discount"));
+                    Assert.True(Ui.Get<Button>(one, "btn_DeleteOrder").Enabled);
+                }
+
                 // The merge window as the cashier opens it (合单): both of today's held bills joined, the
                 // first (the member's) being the main bill, so the walk-in's line gets the card's 0.8 too.
                 using (var m = new mergeOrder(f, 0)) {

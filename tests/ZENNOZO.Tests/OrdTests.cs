@@ -12,18 +12,20 @@ namespace ZENNOZO.Tests {
 
         public OrdTests() { TestDb.Use(); }
 
-        // The cashier's insert sequence (mergeOrder.Insert): bill, its id read back as the max,
-        // customer row, line, line id read back, commission row on that line.
+        // The cashier's insert sequence (mergeOrder.Insert): bill, whose id the insert sets,
+        // customer row, line, whose id the insert sets, commission row on that line.
         private int AddBill(string shop, string oIdentity, int isBlance, int state, string empNo, decimal takeOff) {
-            Assert.True(db.AddOrder(new Order { ShopCodeNo = shop, OIdentity = oIdentity, AddNo = "A" + oIdentity, TypeName = "散客男",
+            var order = new Order { ShopCodeNo = shop, OIdentity = oIdentity, AddNo = "A" + oIdentity, TypeName = "散客男",
                 OrderDate = new DateTime(2026, 3, 10, 10, 0, 0), MakeOrderDT = new DateTime(2026, 3, 10, 10, 0, 0),
-                IsBlance = isBlance, IsBlankOut = 0, IsCombination = 0, State = state, TotalCost = 120m, Price = 96m }));
-            int oid = Utils.ToInt32(db.GetMaxOrderId());
+                IsBlance = isBlance, IsBlankOut = 0, IsCombination = 0, State = state, TotalCost = 120m, Price = 96m };
+            Assert.True(db.AddOrder(order));
+            int oid = order.OID;
             Assert.True(db.AddOrderCust(new OrderCustomer { OID = oid, CustomerName = "散客男", ShopCodeNo = shop }));
-            Assert.True(db.AddOrderServiceItem(new OrderServiceItem { OID = oid, ServiceItemName = "剪发", Times = 1, Price = 120m,
+            var line = new OrderServiceItem { OID = oid, ServiceItemName = "剪发", Times = 1, Price = 120m,
                 TotalPrice = 120m, Discount = 0.8m, DisTotalPrice = 96m, IsBlance = 0, IsCombination = 0, RakeOffEmp = "Ann",
-                MakeDT = new DateTime(2026, 3, 10), ShopCodeNo = shop, ServiceType = "service" }));
-            int itemId = Utils.ToInt32(db.GetMaxOrderServiceItemId());
+                MakeDT = new DateTime(2026, 3, 10), ShopCodeNo = shop, ServiceType = "service" };
+            Assert.True(db.AddOrderServiceItem(line));
+            int itemId = line.OrderItemID;
             Assert.True(db.Addorderitememprakeoff(new OrderItemEmprakeOff { OrderItemID = itemId, ItemWorkName = "*(第1个)提成",
                 IsCustAppoint = 1, EmpNo = empNo, EmpName = "Ann", TakeOffPercent = 20, TakeOffFixed = 0, TakeOffMenoy = takeOff,
                 MakeDT = new DateTime(2026, 3, 10, 10, 0, 0), ShopCodeNo = shop }));
