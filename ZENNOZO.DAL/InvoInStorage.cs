@@ -63,8 +63,10 @@ namespace ZENNOZO.DAL {
             parameters[13].Value = model.CustomerCode;
             parameters[14].Value = model.AuditDate;
 
-            int rows = DbHelperMySQL.ExecuteSql(strSql.ToString(), parameters);
-            if (rows > 0) {
+            // The new key is read on the insert's own connection and set on the model.
+            object obj = DbHelperMySQL.GetSingle(strSql.ToString() + ";select LAST_INSERT_ID()", parameters);
+            if (obj != null) {
+                model.InStorID = Convert.ToInt32(obj);
                 return true;
             } else {
                 return false;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 using ZENNOZO.Model;
 
@@ -497,12 +498,10 @@ namespace ZENNOZO
         private bool SaveData()
         {
             // Stores the header already approved by the current login, then stores each line and
-            // adds its quantity to stock.
+            // adds its quantity to stock, in one transaction.
+            using (TransactionScope scope = new TransactionScope())
             try
             {
-                // Read before ProAddInStorage, as in InsertData. Each item's InStorID depends on
-                // this matching the key of the new header.
-                int InStorID = iDB.ProGetInStorageMaxId();//单据主键ID
                 InvoInStorage m = new InvoInStorage();
                 m.InDate = dateTimeInDate.Value;
                 m.No = GetInStorNo();
@@ -524,8 +523,8 @@ namespace ZENNOZO
                 }
 
                 // Lines are written only after the header insert succeeds, or the method returns
-                // false. A failed line insert is skipped without stopping the loop, and the method
-                // still returns true.
+                // false, and carry the key that the insert sets on the header. A failed line insert
+                // is skipped without stopping the loop, and the method still returns true.
                 if (iDB.ProAddInStorage(m))
                 {
                     //单据添加成功后再保存产品信息
@@ -537,10 +536,10 @@ namespace ZENNOZO
                         if (pID != "")
                         {
                             InvoInStorageItem item = new InvoInStorageItem();
-                            item.InStorID = InStorID;
+                            item.InStorID = m.InStorID;
                             item.PID = Convert.ToInt32(pID);
                             // An empty count or price is stored as 0. An exception anywhere makes
-                            // the method return false, but anything already written stays.
+                            // the method return false, and nothing written stays.
                             item.Count = (dgvInStorageItem.Rows[i].Cells["Count"].Value.ToString() == "" ? 0 : Convert.ToInt32(dgvInStorageItem.Rows[i].Cells["Count"].Value.ToString()));
 
                             item.Price = (dgvInStorageItem.Rows[i].Cells["CostPrice"].Value.ToString() == "" ? 0 : Convert.ToDecimal(dgvInStorageItem.Rows[i].Cells["CostPrice"].Value.ToString()));
@@ -599,6 +598,8 @@ namespace ZENNOZO
                     return false;
                 }
 
+                scope.Complete();
+                scope.Dispose();
                 return true;
             }
             catch (Exception)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 using ZENNOZO.BLL;
 using ZENNOZO.Model;
@@ -552,12 +553,10 @@ namespace ZENNOZO
         /// </summary>
         private bool SaveData()
         {
+            // One transaction: on an error nothing of the slip, its items or the stock changes stays.
+            using (TransactionScope scope = new TransactionScope())
             try
             {
-                // The id is read before the slip is inserted, and every item below is tied to this
-                // value. Moving the read after ProAddOutStorage changes which id the items get.
-                int maxID = iDB.ProGetOutStorageMaxId();
-
                 InvoOutStorage model = new InvoOutStorage();
                 model.OutDate = dateTimeOutDate.Value;
                 model.No = GetOutStorNo();
@@ -586,7 +585,7 @@ namespace ZENNOZO
                 }
 
                 // If the header insert fails, no items are written and the method returns
-                // false.
+                // false. Every item is tied to the key that the insert sets on the header.
                 if (iDB.ProAddOutStorage(model)) 
                 {
                     for (int i = 0; i < dgvOutStorageItem.RowCount; i++)
@@ -598,7 +597,7 @@ namespace ZENNOZO
                         if (pID != "")
                         {
                             InvoOutStorageItem modelItem = new InvoOutStorageItem();
-                            modelItem.OutStorID = maxID;
+                            modelItem.OutStorID = model.OutStorID;
                             modelItem.PID = Convert.ToInt32(pID);
                             // An empty quantity or price is stored as 0.
                             modelItem.Count = dgvOutStorageItem.Rows[i].Cells["Count"].Value.ToString() == "" ? 0 : Convert.ToInt32(dgvOutStorageItem.Rows[i].Cells["Count"].Value.ToString());
@@ -631,6 +630,8 @@ namespace ZENNOZO
                     return false;
                 }
 
+                scope.Complete();
+                scope.Dispose();
                 return true;
             }
             catch (Exception)

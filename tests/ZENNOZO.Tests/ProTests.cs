@@ -30,8 +30,9 @@ namespace ZENNOZO.Tests {
 
         // ProFrmInvoInStorage.SaveData: header stored audited, the line, then stock (created from the catalogue if absent).
         int Receive(string shop, int pid, int count, decimal price, DateTime date) {
-            int id = db.ProGetInStorageMaxId();
-            Assert.True(db.ProAddInStorage(new InvoInStorage { InDate = date, No = "R" + id, Type = 1, EmpNo = 1, ShopCodeNo = shop, Creater = "tester", Auditer = "tester", AuditDate = DateTime.Now }));
+            var slip = new InvoInStorage { InDate = date, No = "R" + db.ProGetInStorageMaxId(), Type = 1, EmpNo = 1, ShopCodeNo = shop, Creater = "tester", Auditer = "tester", AuditDate = DateTime.Now };
+            Assert.True(db.ProAddInStorage(slip));
+            int id = slip.InStorID;
             Assert.True(db.ProAddInStorageItem(new InvoInStorageItem { InStorID = id, PID = pid, Count = count, Price = price, TotalPrice = count * price, ShopCodeNo = shop }));
             if (db.ProExistsProduct(" PID='" + pid + "'")) {
                 InvoProduct product = db.ProGetProductModel(pid);
@@ -46,8 +47,9 @@ namespace ZENNOZO.Tests {
 
         // ProFrmInvoOutStorage.SaveData: header stored audited, the line, stock lowered when it suffices.
         int Issue(string shop, int pid, int count, DateTime date) {
-            int id = db.ProGetOutStorageMaxId();
-            Assert.True(db.ProAddOutStorage(new InvoOutStorage { OutDate = date, No = "S" + id, Type = 1, EmpNo = "E1", CustomerCode = "C1", ShopCodeNo = shop, Creater = "tester", Auditer = "tester", AuditDate = DateTime.Now }));
+            var slip = new InvoOutStorage { OutDate = date, No = "S" + db.ProGetOutStorageMaxId(), Type = 1, EmpNo = "E1", CustomerCode = "C1", ShopCodeNo = shop, Creater = "tester", Auditer = "tester", AuditDate = DateTime.Now };
+            Assert.True(db.ProAddOutStorage(slip));
+            int id = slip.OutStorID;
             Assert.True(db.ProAddOutStorageItem(new InvoOutStorageItem { OutStorID = id, PID = pid, Count = count, RetailPrice = 4m, TotalPrice = count * 4m, ShopCodeNo = shop }));
             InvoProduct product = db.ProGetProductModel(pid);
             if (product.Count >= count) {

@@ -110,6 +110,14 @@ namespace ZENNOZO.Tests {
                 Lines(f).CurrentRow.Cells["Count"].Value = "";
                 Assert.Equal(new[] { "保存成功！" }, Click(f, "保存"));
                 Assert.Equal(8, Stock(pid));
+
+                // A save that fails on a line (a product not yet in stock, its price cleared) leaves no slip.
+                Click(f, "新建");
+                Pick(f, "cbxID", 0);
+                Ui.Call(f, "GetSuppProduct", NewProduct("S7A", "护发素S7A"));
+                Lines(f).CurrentRow.Cells["CostPrice"].Value = "";
+                Assert.Equal(new[] { "保存失败！" }, Click(f, "保存"));
+                Assert.Equal(3, Convert.ToInt32(DbHelperMySQL.GetSingle("select count(*) from pt_invoinstorage where ShopCodeNo='S7A'")));
             }
         }
 
