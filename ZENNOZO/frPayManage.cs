@@ -4,6 +4,7 @@ using ZENNOZO.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 
 
@@ -251,8 +252,9 @@ namespace ZENNOZO
                     Console.WriteLine(time6);
                     Console.WriteLine(time7);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -513,11 +515,11 @@ namespace ZENNOZO
                 //更新当前月份为已结转状态
                 Wagesetting btmodel = new Wagesetting();
                 btmodel = DbOperEmp.sdb.GeWagesettingByYearAndMonth(ShopCodeNo, year, month);
-                // The settled flag is written before the next month's rows are added. If adding
-                // those rows fails later, the month stays settled without any rows for the next
-                // month.
                 btmodel.ISSettlement = 1;
                 btmodel.SettlementDate = System.DateTime.Now;
+                // The settled flag and the next month's rows are written in one transaction. If
+                // adding those rows fails, the error is shown and the month stays unsettled.
+                using (TransactionScope scope = new TransactionScope())
                 if (DbOperEmp.sdb.WageSettingdalUpdate(btmodel))
                 {
                     try
@@ -584,6 +586,8 @@ namespace ZENNOZO
                                 zongj++;
                             }
                         }
+                        scope.Complete();
+                        scope.Dispose();
 
                         // The success message and reload happen only when at least one row was
                         // added.
@@ -593,8 +597,11 @@ namespace ZENNOZO
                             this.InitalDataBand();
                         }
                     }
-                    catch (Exception)
-                    { }
+                    catch (Exception ex)
+                    {
+                        scope.Dispose();
+                        MessageBox.Show(ex.Message);
+                    }
                 }
 
             }
